@@ -1,0 +1,20 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ElneLio.UserControls
+{
+    /// <summary>
+    /// Interaction logic for CashPickupListControl.xaml
+    /// </summary>
+    public partial class CashPickupListControl : UserControl
+    {
+        /// <summary>
+        /// InitializeComponent loads the XAML layout; named elements stay null until it has run.
+        /// </summary>
+        public CashPickupListControl()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ElneLio.UserControls
+{
+    /// <summary>
+    /// Interaction logic for CustomerAddressListControl.xaml
+    /// </summary>
+    public partial class CustomerAddressListControl : UserControl
+    {
+        /// <summary>
+        /// InitializeComponent loads the XAML layout; named elements stay null until it has run.
+        /// </summary>
+        public CustomerAddressListControl()
+        {
+            InitializeComponent();
+        }
+    }
+}
