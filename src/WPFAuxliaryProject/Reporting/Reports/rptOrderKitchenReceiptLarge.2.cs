@@ -28,6 +28,14 @@ namespace WPFAuxliaryProject.Reporting.Reports
 
         #region Methods
         /// <summary>
+        /// Fills the Address parameter with the store's address from the settings.
+        /// </summary>
+        private void SetAddress()
+        {
+            Address.Value = Data.Entities.GlobalEntities.Setting.StoreAddress;
+        }
+
+        /// <summary>
         /// Lays out a 320-wide custom-size ticket with zero side and top margins and a 24 bottom
         /// margin. The report header holds the order summary. Level 0 lists groups by course with
         /// their lines and add-ons, level 1 is a dashed separator and level 2 lists payments. The

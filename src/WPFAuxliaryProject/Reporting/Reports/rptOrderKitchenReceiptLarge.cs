@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows;
 using DevExpress.XtraReports.UI;
-using WPFAuxliaryProject.Handlers;
 
 
 namespace WPFAuxliaryProject.Reporting.Reports

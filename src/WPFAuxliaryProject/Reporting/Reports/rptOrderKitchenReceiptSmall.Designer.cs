@@ -8,22 +8,8 @@ namespace WPFAuxliaryProject.Reporting.Reports {
     using System.Drawing.Printing;
     using System.Linq.Expressions;
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraPrinting.BarCode;
-    using DevExpress.XtraReports;
     using DevExpress.XtraReports.UI;
-    using DevExpress.Data.Filtering;
-    using DevExpress.XtraReports.Serialization;
-    using DevExpress.XtraReports.ScriptSecurity;
-    using DevExpress.XtraReports.Native.Printing;
-    using DevExpress.XtraReports.Native.RTE;
-    using DevExpress.DataAccess.Sql;
-    using DevExpress.DataAccess.Sql.DataApi;
-    using DevExpress.DataAccess.BindingSource;
-    using DevExpress.DataAccess.Bson;
-    using DevExpress.DataAccess.Excel;
     using DevExpress.DataAccess.Json;
-    using DevExpress.DataAccess.ObjectBinding;
-    using DevExpress.DataAccess.Uri;
     
     public partial class rptOrderKitchenReceiptSmall : DevExpress.XtraReports.UI.XtraReport {
         

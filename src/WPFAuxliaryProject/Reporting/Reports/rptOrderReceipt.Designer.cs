@@ -5,10 +5,6 @@ namespace WPFAuxliaryProject.Reporting.Reports {
     /// Summary description for rptOrderReceipt.
     /// </summary>
     public partial class rptOrderReceipt : DevExpress.XtraReports.UI.XtraReport {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Designer generated code
 

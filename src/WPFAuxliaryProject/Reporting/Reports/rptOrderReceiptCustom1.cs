@@ -8,15 +8,8 @@ using System.ComponentModel;
 
 using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UI.PivotGrid;
 using DevExpress.XtraReports.Parameters;
-using DevExpress.DataProcessing;
-using DevExpress.DataAccess;
-using DevExpress.DataAccess.Excel;
-using DevExpress.DataAccess.ObjectBinding;
-using DevExpress.DataAccess.ConnectionParameters;
 using DevExpress.DataAccess.Json;
 using Data.Entities;
 

@@ -1,0 +1,10 @@
+
+namespace Data.Entities
+{
+    public class ProductImage
+    {
+        public int Id { get; set; }
+        public bool IsDeleted { get; set; }
+        public byte[] LowImage { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for ToggleSwitch.HorizontalToggleSwitch (the ToggleSwitch control library): a toggle
+// button showing ON/OFF, whose IsChecked is a plain bool as in the real control.
+using System.Windows.Controls.Primitives;
+
+namespace ToggleSwitch
+{
+    public class HorizontalToggleSwitch : ToggleButton
+    {
+        public HorizontalToggleSwitch()
+        {
+            Content = "OFF";
+            Checked += (s, e) => Content = "ON";
+            Unchecked += (s, e) => Content = "OFF";
+        }
+
+        public new bool IsChecked
+        {
+            get { return base.IsChecked == true; }
+            set { base.IsChecked = value; }
+        }
+    }
+}
