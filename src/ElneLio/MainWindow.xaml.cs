@@ -70,8 +70,8 @@ namespace ElneLio
             GlobalModels.MainWindow = this;
 
             DataContext = new MainViewModel();
-            // Keyboard messages toggle the floating keyboard rather than forcing it open, so a
-            // second Show message closes it again.
+            // Keyboard messages (Show or ShowHide) toggle the floating keyboard rather than
+            // forcing it open, so a second message closes it again.
             Messenger.Default.Register<EntityMessage<KeyboardVisibility>>(this, OnMessage);
 
             if (!string.IsNullOrWhiteSpace(GlobalEntities.Setting.RingCentralAccountNo))
@@ -92,7 +92,7 @@ namespace ElneLio
         #region Private Methods
         private void OnMessage(EntityMessage<KeyboardVisibility> message)
         {
-            if (message.Entity is KeyboardVisibility.Show)
+            if (message.Entity is KeyboardVisibility.Show or KeyboardVisibility.ShowHide)
             {
                 Keyboard.IsOpen = !Keyboard.IsOpen;
             }
@@ -109,7 +109,7 @@ namespace ElneLio
             // Typed characters only build up the login entry while the login tab is showing and
             // the database settings panel is hidden. Otherwise the login view model would collect
             // keystrokes meant for other fields.
-            if (mainViewModel.MainSelectedTab is not TabType.LoginWindow)
+            if (mainViewModel.MainSelectedTab is not MainSelectedTab.None)
                 return;
 
             if (mainViewModel.LoginViewModel.IsDatabaseSettingVisible)

@@ -17,5 +17,27 @@ namespace Data.Entities
         public int StoreId { get; set; }
         [NotMapped]
         public DateTimeOffset CreatedDate { get; set; }
+
+        /// <summary>
+        /// Two saved rows are equal when their Ids are; an unsaved one (Id 0) only equals itself.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            AddOnType l_Other = obj as AddOnType;
+            if (l_Other == null)
+            {
+                return false;
+            }
+            if (Id == 0 && l_Other.Id == 0)
+            {
+                return ReferenceEquals(this, l_Other);
+            }
+            return Id == l_Other.Id;
+        }
+
+        public override int GetHashCode()
+        {
+            return Id.GetHashCode();
+        }
     }
 }

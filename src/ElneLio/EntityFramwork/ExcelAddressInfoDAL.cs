@@ -26,10 +26,9 @@ namespace ElneLio.EntityFramwork
                     if (p_PostCode != null)
                         query = query.Where(x => x.PostCode == p_PostCode);
                     query = query.Where(x => x.IsDeleted == false);
-                    // The second OrderBy replaces the first, so rows end up ordered by flat number
-                    // only; the door-number sort does not act as a tiebreak. Sorting runs in
+                    // Rows are ordered by door number, then by flat number. Sorting runs in
                     // memory after loading.
-                    var data_table = (await query.ToListAsync()).OrderBy(x => x.IntDoorNumber).OrderBy(x => x.IntFlatNumber).ToList();
+                    var data_table = (await query.ToListAsync()).OrderBy(x => x.IntDoorNumber).ThenBy(x => x.IntFlatNumber).ToList();
                     return data_table;
                 }
             }

@@ -1,4 +1,5 @@
 using Common;
+using Common.Extensions;
 using Data.Entities;
 using Microsoft.EntityFrameworkCore;
 using ElneLio.EntityFramework;

@@ -158,6 +158,14 @@ namespace ElneLio.EntityFramwork
             }
         }
 
+        /// <summary>
+        /// A sale changes Stock only; AvgCost is left as it is.
+        /// </summary>
+        public static Product SetProductStock(DataContext p_DataContext, int p_ProductId, double p_AddedQuantity)
+        {
+            return SetProductStock(p_DataContext, p_ProductId, p_AddedQuantity, 0, false);
+        }
+
         public static async Task<Purchase> Update(Purchase p_Purchase)
         {
             try

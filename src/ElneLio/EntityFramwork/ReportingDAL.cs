@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using ElneLio.EntityFramework;
 using Data.Entities;
 using Common;
+using Common.MVVM;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Data.SqlClient;
 using System.Text;
@@ -379,7 +380,7 @@ namespace ElneLio.EntityFramwork
                     Id = dto.Id,
                     Name = dto.Name,
                     CategoryId = dto.CategoryId,
-                    DefaultPrice = dto.Price,
+                    DefaultPrice = dto.DefaultPrice,
                     Stock = dto.Stock,
                     IsDeleted = dto.IsDeleted,
                     Category = !string.IsNullOrEmpty(dto.CategoryName) ? new Category

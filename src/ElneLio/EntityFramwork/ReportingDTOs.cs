@@ -196,7 +196,7 @@ namespace ElneLio.EntityFramwork
         public int? CategoryId { get; set; }
         public string CategoryName { get; set; }
         public string CategorySuperCategory { get; set; }
-        public double Price { get; set; }
+        public double DefaultPrice { get; set; }
         public double Stock { get; set; }
         public bool IsDeleted { get; set; }
     }

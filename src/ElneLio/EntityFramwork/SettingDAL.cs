@@ -5,7 +5,6 @@ using System.Windows;
 using Common.MVVM;
 using Data.Entities;
 using Microsoft.EntityFrameworkCore;
-using Common.MVVM.Validation;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 using Microsoft.Extensions.Options;
 using Microsoft.Win32;
@@ -234,8 +233,8 @@ namespace ElneLio.EntityFramwork
         }
 
         /// <summary>
-        /// Returns null both when no row has the given Id and on any error, so callers cannot tell
-        /// the two cases apart.
+        /// When no row has the given Id (a fresh database has no Settings row), the setting is
+        /// saved through Insert. Returns null on any error.
         /// </summary>
         public static async Task<Setting> Update(Setting p_Setting)
         {
@@ -265,7 +264,7 @@ namespace ElneLio.EntityFramwork
                     Setting l_ExistingSetting = l_Context.Settings.Where(x => x.Id == p_Setting.Id).SingleOrDefault();
                     if (l_ExistingSetting == null)
                     {
-                        return null;
+                        return await Insert(p_Setting);
                     }
 
                     // Copies every matching scalar value, including Id and IsDeleted, from the

@@ -6,7 +6,6 @@ using System.Windows;
 using Common.MVVM;
 using Data.Entities;
 using Microsoft.EntityFrameworkCore;
-using Common.MVVM.Validation;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 using Microsoft.Extensions.Options;
 using ElneLio.EntityFramework;

@@ -1,4 +1,5 @@
 using Common;
+using Common.MVVM;
 using System;
 using ElneLio.EntityFramework;
 using System.Threading.Tasks;

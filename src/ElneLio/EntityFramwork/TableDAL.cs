@@ -1,4 +1,3 @@
-using Common.Helper.CommonMethods;
 using Data.Entities;
 using Microsoft.EntityFrameworkCore;
 using ElneLio.EntityFramework;

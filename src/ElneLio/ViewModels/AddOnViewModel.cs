@@ -7,7 +7,6 @@ using System.Windows.Input;
 using GalaSoft.MvvmLight.Messaging;
 using ElneLio.UIClasses;
 using Common;
-using ElneLio.ViewModels.Admin;
 using ElneLio.Views;
 using Microsoft.Win32;
 using Data.Entities;

@@ -10,11 +10,9 @@ using System.Windows.Input;
 using Common.MVVM;
 using Data.Entities;
 using ElneLio.Wrappers;
-using ElneLio.EntityFramwork.Common;
 using Common;
 using WPFCustomMessageBox;
 using System.Windows;
-using ElneLio.Common;
 
 namespace ElneLio.ViewModels
 {
@@ -64,7 +62,7 @@ namespace ElneLio.ViewModels
         {
             try
             {
-                var Categories = await CategoryDAL.GetCategorys(showOnPurchase: true);
+                var Categories = await CategoryDAL.GetCategorys(p_ShowOnPurchase: true);
                 Categorys = Categories.ToObservableCollection();
 
                 if (Categorys.Any())
@@ -186,7 +184,7 @@ namespace ElneLio.ViewModels
         {
             try
             {
-                var Products = await ProductDAL.GetProducts(categoryId: p_CategoryId, enabledOnly: false);
+                var Products = await ProductDAL.GetProducts(p_CategoryId: p_CategoryId, p_IsActive: null);
                 this.Products = Products.ToObservableCollection();
 
                 if (Products.Any())
@@ -452,7 +450,7 @@ namespace ElneLio.ViewModels
                     return;
                 }
 
-                var existingProducts = await ProductDAL.GetProducts(categoryId: CopyProductsToCategory.Id); // To avoid name duplication
+                var existingProducts = await ProductDAL.GetProducts(p_CategoryId: CopyProductsToCategory.Id); // To avoid name duplication
                 var productsToCopy = Products.ToList();
 
                 foreach (Product foreachProductToCopy in productsToCopy)
@@ -673,7 +671,7 @@ namespace ElneLio.ViewModels
                         Categorys.Insert(tmpIndex, message.Entity);
                         if (!message.Entity.ShowOnPurchase)
                         {
-                            Categorys.Remove(updateCategory);
+                            Categorys.Remove(message.Entity);
                         }
                     }
                     else

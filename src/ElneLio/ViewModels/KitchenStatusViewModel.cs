@@ -338,7 +338,7 @@ namespace ElneLio.ViewModels
             try
             {
                 var z = await ZReportLogDAL.GetLastZReportLog();
-                var result = await OrderDAL.GetMinimalOrderDetailsAsync(DateTime.Now.AddDays(-1), DateTime.Now, isCanceled: false, oPStatus: OrderPrepareStatus.Preparing, startDate_day_report: null, AllowRefund: true);
+                var result = await OrderDAL.GetMinimalOrderDetailsAsync(DateTime.Now.AddDays(-1), DateTime.Now, p_OrderPrepareStatus: OrderPrepareStatus.Preparing, p_WithDetails: true);
                 result = result.OrderBy(x => x.DailyUniqueId).ToList();
                 // When the setting is on, the screen starts empty on each poll. Otherwise orders
                 // stay until they are removed below or marked ready.

@@ -2,11 +2,9 @@ using Common.MVVM;
 using Data.Entities;
 using GalaSoft.MvvmLight.Messaging;
 using ElneLio.EntityFramwork;
-using ElneLio.EntityFramwork.Migrations;
 using ElneLio.UIClasses;
 using System;
 using System.Windows.Input;
-using UsefulUI;
 using RelayCommand = ElneLio.MVVM.RelayCommand;
 
 namespace ElneLio.ViewModels

@@ -16,7 +16,6 @@ using ElneLio.ViewModels;
 using ElneLio.Views;
 using ElneLio.Wrappers;
 using SoftwareActivator.Common;
-using UsefulUI;
 using RelayCommand = ElneLio.MVVM.RelayCommand;
 
 namespace ElneLio.ViewModels
@@ -134,6 +133,11 @@ namespace ElneLio.ViewModels
         }
 
         public Setting Setting => GlobalEntities.Setting;
+
+        /// <summary>
+        /// True when shifts are in use and none is open on this till.
+        /// </summary>
+        public bool CanOpenShift => Setting != null && Setting.IsShiftEnabled && GlobalModels.Shift == null;
 
         public List<User> Users
         {
@@ -473,7 +477,9 @@ namespace ElneLio.ViewModels
                         return;
                     }
 
-                    User user = Users.FirstOrDefault(x => x.Password == EnteredPassword || x.RfId == (EnteredString == null ? "" : EnteredString).Replace("\r", ""));
+                    // A card read or a password typed on a keyboard ends with Enter ("\r").
+                    string enteredString = (EnteredString == null ? "" : EnteredString).Replace("\r", "");
+                    User user = Users.FirstOrDefault(x => x.Password == EnteredPassword || x.RfId == enteredString || (enteredString != "" && x.Password == enteredString));
                     if (user != null)
                     {
                         EnteredPassword = "";
@@ -482,7 +488,7 @@ namespace ElneLio.ViewModels
                         GlobalModels.User = user;
                         GlobalModels.MainViewModel.LoggedInUserChanged();
 
-                        GlobalModels.WriteRegistryPropertyValue("StoreName", GlobalEntities.Setting.StoreName);
+                        GlobalModels.WriteRegistryPropertyValue("ShopName", GlobalEntities.Setting.StoreName);
                         GlobalModels.WriteRegistryPropertyValue("StoreAddress", GlobalEntities.Setting.StoreAddress);
 
                         if (GlobalEntities.Setting.IsFloatCountEnabled && !GlobalModels.MainViewModel.IsSelfCheckout)
@@ -504,7 +510,7 @@ namespace ElneLio.ViewModels
                             await FloatCountDAL.Insert(floatValue);
                         }
 
-                        List<Shift> shifts = await ShiftDAL.GetShifts(registerId: GlobalModels.Register.Id, isClosed: true);
+                        List<Shift> shifts = await ShiftDAL.GetShifts(p_RegisterId: GlobalModels.Register.Id, p_IsOpen: true);
                         if (shifts.Any())
                         {
                             GlobalModels.Shift = await ShiftDAL.GetShiftById(shifts.FirstOrDefault().Id);

@@ -245,7 +245,7 @@ namespace ElneLio.ViewModels
                 IEnumerable<OrderPrepareStatus> OrdersToGet = new List<OrderPrepareStatus> { OrderPrepareStatus.Preparing, OrderPrepareStatus.Waiting };
                 // The one-day window is taken from the current clock on each refresh, so older
                 // open orders drop off the board.
-                List<Order> orders = (await OrderDAL.GetMinimalOrderDetailsAsync(fromDate: DateTime.Now.AddDays(-1), toDate: DateTime.Now, isFound: false, orderPrepareStatus: OrderPrepareStatus.Undefined, orderPrepareStatuses: OrdersToGet, minimal: true)).OrderBy(x => x.DailyUniqueId).ToList();
+                List<Order> orders = (await OrderDAL.GetMinimalOrderDetailsAsync(p_FromDate: DateTime.Now.AddDays(-1), p_ToDate: DateTime.Now, p_OrderPrepareStatuses: OrdersToGet, p_WithDetails: true)).OrderBy(x => x.DailyUniqueId).ToList();
 
                 // Clearing before refilling means a failed fetch, which is swallowed below, leaves
                 // the board as it was, but a failure partway through the loop leaves it partly

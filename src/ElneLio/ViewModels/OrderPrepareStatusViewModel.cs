@@ -2,17 +2,11 @@ using System;
 using System.Windows;
 using System.Collections.Concurrent;
 using System.Collections.ObjectModel;
-using EcrLibrary.Ingenico;
 using Common.MVVM;
 using Common;
-using EGV;
 using ElneLio.EntityFramwork;
 using Data.Entities;
-using EGV.API;
 using Microsoft.EntityFrameworkCore;
-using ElneLio.Windows;
-using ElneLio.Printing;
-using Data.Common.Repositories.Dtos;
 using System.Windows.Threading;
 using System.ComponentModel;
 

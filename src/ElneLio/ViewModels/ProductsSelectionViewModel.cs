@@ -17,6 +17,13 @@ namespace ElneLio.ViewModels
     {
         #region Constructor
 
+        /// <summary>
+        /// The picker for order-screen products (recipes, upsell products).
+        /// </summary>
+        public ProductsSelectionViewModel(bool p_ShowOnOrderScreen) : this(p_ShowOnOrderScreen, null)
+        {
+        }
+
         public ProductsSelectionViewModel(bool? p_ShowOnOrderScreen, bool? p_ShowOnPurchase)
         {
             try
@@ -131,13 +138,22 @@ namespace ElneLio.ViewModels
         }
         private void ExecuteCancelCommand(object p)
         {
+            try
+            {
+                IsSelected = false;
+                CloseDialog = true;
+            }
+            catch (Exception ex)
+            {
+                GlobalModels.FoundExceptionUI(ex);
+            }
         }
         private async void ExecuteSelectCategoryCommand(object p)
         {
             try
             {
                 var l_SelectedCategory = p as Category;
-                var l_DTOProducts = await ProductDAL.GetProducts(p_ShowOnOrderScreen: true, p_CategoryId: l_SelectedCategory.Id);
+                var l_DTOProducts = await ProductDAL.GetProducts(p_CategoryId: l_SelectedCategory.Id);
                 Products = l_DTOProducts.ToObservableCollection();
             }
             catch (Exception ex)

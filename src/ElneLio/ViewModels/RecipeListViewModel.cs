@@ -4,7 +4,6 @@ using Data.Entities;
 using GalaSoft.MvvmLight.Messaging;
 using ElneLio.EntityFramwork;
 using ElneLio.MVVM;
-using ElneLio.ServicesClient;
 using ElneLio.UIClasses;
 using ElneLio.Views;
 using System;

@@ -539,9 +539,7 @@ namespace ElneLio.ViewModels
 
                             GlobalModels.MainViewModel.SyncWebOrders();
 
-                            // iForceRead is set so that orders changed by the sync above are read
-                            // fresh.
-                            var _WebOrders = await ElneLio.EntityFramwork.OrderDAL.GetOrders(iOrderStatus : OrderStatusEnum.Loaded, iForceRead : true);
+                            var _WebOrders = await ElneLio.EntityFramwork.OrderDAL.GetOrders(p_OrderStatus : OrderStatusEnum.Loaded);
                             List<int> _OrderIDs = new List<int>();
                             foreach (var _Order in _WebOrders)
                                 _OrderIDs.Add(_Order.Id);
@@ -570,7 +568,7 @@ namespace ElneLio.ViewModels
                             Report.Parameters["StoreName"].Value = GlobalEntities.Setting.StoreName;
                             Report.Parameters["Address"].Value = GlobalEntities.Setting.StoreAddress;
                             Report.Parameters["PhoneNumber"].Value = GlobalEntities.Setting.StorePhoneNumber;
-                            Report.Parameters["PrintedBy"].Value = GlobalModels.User;
+                            Report.Parameters["PrintedBy"].Value = GlobalModels.User.Name;
                             await Report.CreateDocumentAsync();
                             IsReportVisible = true;
                             IsReportLoading = false; 
@@ -613,7 +611,7 @@ namespace ElneLio.ViewModels
                 var FromTime = SelectedZReportLog.FromDate;
                 var ToTime = SelectedZReportLog.CreationDate;
                 GlobalModels.MainViewModel.OrderViewModel.HandleBatch();
-                await PreviewSaleSummaryReport(PrintCommand.PrintAndEmail, FromTime, ToTime, "Z");
+                await PreviewSaleSummaryReport(PrintCommand.PrintAndEmail, FromTime, ToTime, "Z", p_ZReportLog: SelectedZReportLog);
             }
             catch (Exception ex)
             {
@@ -739,7 +737,7 @@ namespace ElneLio.ViewModels
                             Report.Parameters["StoreName"].Value = GlobalEntities.Setting.StoreName;
                             Report.Parameters["Address"].Value = GlobalEntities.Setting.StoreAddress;
                             Report.Parameters["PhoneNumber"].Value = GlobalEntities.Setting.StorePhoneNumber;
-                            Report.Parameters["PrintedBy"].Value = GlobalModels.User;
+                            Report.Parameters["PrintedBy"].Value = GlobalModels.User.Name;
                             Report.Parameters["SuperCategory"].Value = SelectedSuperCategory;
                             Report.Parameters["FromDate"].Value = FromDate;
                             Report.Parameters["ToDate"].Value = ToDate;
@@ -761,7 +759,7 @@ namespace ElneLio.ViewModels
                             Report.Parameters["StoreName"].Value = GlobalEntities.Setting.StoreName;
                             Report.Parameters["Address"].Value = GlobalEntities.Setting.StoreAddress;
                             Report.Parameters["PhoneNumber"].Value = GlobalEntities.Setting.StorePhoneNumber;
-                            Report.Parameters["PrintedBy"].Value = GlobalModels.User;
+                            Report.Parameters["PrintedBy"].Value = GlobalModels.User.Name;
                             Report.Parameters["FromDate"].Value = FromDate;
                             Report.Parameters["ToDate"].Value = ToDate;
                             await Report.CreateDocumentAsync();
@@ -786,7 +784,7 @@ namespace ElneLio.ViewModels
                             Report.Parameters["StoreName"].Value = GlobalEntities.Setting.StoreName;
                             Report.Parameters["Address"].Value = GlobalEntities.Setting.StoreAddress;
                             Report.Parameters["PhoneNumber"].Value = GlobalEntities.Setting.StorePhoneNumber;
-                            Report.Parameters["PrintedBy"].Value = GlobalModels.User;
+                            Report.Parameters["PrintedBy"].Value = GlobalModels.User.Name;
                             Report.Parameters["FromDate"].Value = FromDate;
                             Report.Parameters["ToDate"].Value = ToDate;
                             await Report.CreateDocumentAsync();
@@ -801,7 +799,7 @@ namespace ElneLio.ViewModels
                             Report.Parameters["StoreName"].Value = GlobalEntities.Setting.StoreName;
                             Report.Parameters["Address"].Value = GlobalEntities.Setting.StoreAddress;
                             Report.Parameters["PhoneNumber"].Value = GlobalEntities.Setting.StorePhoneNumber;
-                            Report.Parameters["PrintedBy"].Value = GlobalModels.User;
+                            Report.Parameters["PrintedBy"].Value = GlobalModels.User.Name;
                             Report.Parameters["FromDate"].Value = FromDate;
                             Report.Parameters["ToDate"].Value = ToDate;
                             await Report.CreateDocumentAsync();
@@ -817,7 +815,7 @@ namespace ElneLio.ViewModels
                             Report.Parameters["StoreName"].Value = GlobalEntities.Setting.StoreName;
                             Report.Parameters["Address"].Value = GlobalEntities.Setting.StoreAddress;
                             Report.Parameters["PhoneNumber"].Value = GlobalEntities.Setting.StorePhoneNumber;
-                            Report.Parameters["PrintedBy"].Value = GlobalModels.User;
+                            Report.Parameters["PrintedBy"].Value = GlobalModels.User.Name;
                             Report.Parameters["FromDate"].Value = FromDate;
                             Report.Parameters["ToDate"].Value = ToDate;
                             await Report.CreateDocumentAsync();
@@ -833,7 +831,7 @@ namespace ElneLio.ViewModels
                             Report.Parameters["StoreName"].Value = GlobalEntities.Setting.StoreName;
                             Report.Parameters["Address"].Value = GlobalEntities.Setting.StoreAddress;
                             Report.Parameters["PhoneNumber"].Value = GlobalEntities.Setting.StorePhoneNumber;
-                            Report.Parameters["PrintedBy"].Value = GlobalModels.User;
+                            Report.Parameters["PrintedBy"].Value = GlobalModels.User.Name;
                             Report.Parameters["FromDate"].Value = FromDate;
                             Report.Parameters["ToDate"].Value = ToDate;
                             await Report.CreateDocumentAsync();
@@ -869,7 +867,7 @@ namespace ElneLio.ViewModels
                             Report.Parameters["StoreName"].Value = GlobalEntities.Setting.StoreName;
                             Report.Parameters["Address"].Value = GlobalEntities.Setting.StoreAddress;
                             Report.Parameters["PhoneNumber"].Value = GlobalEntities.Setting.StorePhoneNumber;
-                            Report.Parameters["PrintedBy"].Value = GlobalModels.User;
+                            Report.Parameters["PrintedBy"].Value = GlobalModels.User.Name;
                             Report.Parameters["FromDate"].Value = FromDate;
                             Report.Parameters["ToDate"].Value = ToDate;
                             await Report.CreateDocumentAsync();
@@ -1045,12 +1043,13 @@ namespace ElneLio.ViewModels
         /// emails it according to p_PrintCommand. It returns false after reporting any exception,
         /// and true otherwise.
         /// </summary>
-        public async Task<bool> PreviewSaleSummaryReport(PrintCommand p_PrintCommand, DateTime p_FromDate, DateTime p_ToDate, string p_ReportType, int? totalNumberOfPeopleOverride = null, double? totalServiceCharges = null, double? totalDiscount = null)
+        public async Task<bool> PreviewSaleSummaryReport(PrintCommand p_PrintCommand, DateTime p_FromDate, DateTime p_ToDate, string p_ReportType, int? totalNumberOfPeopleOverride = null, double? totalServiceCharges = null, double? totalDiscount = null, ZReportLog p_ZReportLog = null)
         {
             try
             {
                 Report = new WPFAuxliaryProject.Reporting.Reports.rptSaleSummaryReport();
-                var lastZReportLog = await ZReportLogDAL.GetLastZReportLog();
+                // A reprint passes its own log, so its float and totals are printed.
+                var lastZReportLog = p_ZReportLog ?? await ZReportLogDAL.GetLastZReportLog();
                 // With IsEatInReportEnable set, payments, order details and raw orders are all
                 // limited to eat-in orders. These three queries must use the same filter so the
                 // report's sections agree.

@@ -445,7 +445,7 @@ public class SentinelManagementViewModel : Common.MVVM.BindableViewModel
 
     void ExecuteCloseCommand(object p)
     {
-
+        CloseDialog = true;
     }
 
     async void ExecuteSaveCommand(object p)
@@ -488,6 +488,8 @@ public class SentinelManagementViewModel : Common.MVVM.BindableViewModel
     {
         try
         {
+            Data.Entities.GlobalEntities.Setting = Setting;
+            await EntityFramwork.SettingDAL.Update(Setting);
             CloseDialog = true;
         }
         catch (Exception ex) { GlobalModels.FoundExceptionUI(ex, true); }

@@ -100,9 +100,9 @@ namespace ElneLio.ViewModels {
         {
             if (SubMenu.Category != null)
             {
-                Products = (await ProductDAL.GetProducts(categoryId: SubMenu.Category.Id)).ToObservableCollection();
+                Products = (await ProductDAL.GetProducts(p_CategoryId: SubMenu.Category.Id)).ToObservableCollection();
 
-                SubMenus = (await SubMenuDAL.GetSubMenus(linkedCategoryId: SubMenu.Category.Id)).ToObservableCollection();
+                SubMenus = (await SubMenuDAL.GetSubMenus(p_CategoryId: SubMenu.Category.Id)).ToObservableCollection();
 
                 await SetCategoryOptions();
             }
@@ -133,14 +133,14 @@ namespace ElneLio.ViewModels {
 
         /// <summary>
         /// Runs when the sub-menu's product changes. Existing sub-menus are listed with
-        /// linkedCategoryId -1 together with the product Id.
+        /// p_CategoryId -1 (no category filter) together with the product Id.
         /// </summary>
         private async void SubMenu_ProductOnChanged()
         {
             if (SubMenu.Product != null)
             {
 
-                SubMenus = (await SubMenuDAL.GetSubMenus(linkedCategoryId: -1, linkedProductId: SubMenu.Product.Id)).ToObservableCollection();
+                SubMenus = (await SubMenuDAL.GetSubMenus(p_CategoryId: -1, p_ProductId: SubMenu.Product.Id)).ToObservableCollection();
                 
                 await SetProductOptions();
             }

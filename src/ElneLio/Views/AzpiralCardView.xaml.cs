@@ -1,5 +1,3 @@
-using ElneLio.Global;
-using ElneLio.Lib.Utility;
 using ElneLio.ViewModels;
 using System;
 using System.Windows;

@@ -1,7 +1,4 @@
-using DevExpress.XtraExport.Implementation;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Barcode;
-using ElneLio.Global;
 using ElneLio.ViewModels;
 using System;
 using System.Windows;

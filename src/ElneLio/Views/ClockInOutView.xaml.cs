@@ -1,7 +1,4 @@
-using DevExpress.XtraExport.Implementation;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Barcode;
-using ElneLio.Global;
 using ElneLio.ViewModels;
 using System.Collections.Generic;
 using System.Windows;
@@ -53,6 +50,14 @@ namespace ElneLio.Views
                 txtPassword.Password = txtPassword.Password + p;
             }
 
+        }
+
+        /// <summary>
+        /// A PasswordBox cannot be bound, so every change of the PIN is handed to the view model.
+        /// </summary>
+        private void txtPassword_PasswordChanged(object sender, RoutedEventArgs e)
+        {
+            (this.DataContext as ClockInOutViewModel).Password = txtPassword.Password;
         }
 
         private void Window_KeyDown(object sender, KeyEventArgs e)

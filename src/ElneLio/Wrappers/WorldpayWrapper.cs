@@ -1,8 +1,6 @@
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.SqlServer.Server;
 using Microsoft.Win32;
-using ElneLio.EF;
-using ElneLio.Global;
 using ElneLio.ViewModels;
 using SuperSimpleTcp;
 using System;
@@ -153,14 +151,23 @@ namespace ElneLio.Wrappers
         int commandsExecuted = 0;
 
         /// <summary>
+        /// Raised on the UI thread when the command port reports the transaction done (response 0).
+        /// </summary>
+        public event Action TransactionApproved;
+
+        /// <summary>
         /// Initialize Worldpay transaction related values with amount and call the process worldpay transaction function 
         /// </summary>
-        public void Initialize()
+        public void Initialize(double p_Amount)
         {
-
-            // The amount is positive, so the transaction is sent with type 01 and an absolute
-            // amount of "10.00".
-            worldpayAmount = 10;
+            // The terminal address and login are the Worldpay columns of the Settings row.
+            WorldpayIP = Data.Entities.GlobalEntities.Setting.WorldpayIP;
+            WorldpayUserId = Data.Entities.GlobalEntities.Setting.WorldpayUserId;
+            WorldpayPassword = Data.Entities.GlobalEntities.Setting.WorldpayPassword;
+            WorldpayCountryId = Data.Entities.GlobalEntities.Setting.WorldpayCountryId;
+            worldpayAmount = p_Amount;
+            // The timer sends the queued commands.
+            SetWorldpayTimer();
             ProcessWorldpayTransaction();
         }
 
@@ -356,6 +363,7 @@ namespace ElneLio.Wrappers
             {
                 Application.Current.Dispatcher.Invoke(new Func<Task>(async () =>
                 {
+                    TransactionApproved?.Invoke();
                 }));
             }
             else if (sResponseArray[0] == "7")

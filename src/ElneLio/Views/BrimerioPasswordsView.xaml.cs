@@ -1,0 +1,15 @@
+using System.Windows;
+
+namespace ElneLio.Views
+{
+    /// <summary>
+    /// Opened by a hidden passcode on the login screen; its DataContext is SentinelManagementViewModel.
+    /// </summary>
+    public partial class BrimerioPasswordsView : Window
+    {
+        public BrimerioPasswordsView()
+        {
+            InitializeComponent();
+        }
+    }
+}
