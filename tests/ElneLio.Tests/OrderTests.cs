@@ -100,13 +100,13 @@ namespace ElneLio.Tests
         }
 
         [Theory]
-        [InlineData("", "Ham", 1.0, 1.0, 1.0)]
-        [InlineData("None", "NO Ham", 0.0, 1.0, 0.0)]
-        [InlineData("Less", "LESS Ham", 0.0, 1.0, 0.0)]
-        [InlineData("Extra", "EXTRA Ham", 1.0, 2.0, 2.0)]
-        [InlineData("Free", "FREE Ham", 0.0, 1.0, 0.0)]
-        [InlineData("FirstHalf", "1ST HALF Ham", 0.5, 1.0, 0.5)]
-        public void CreateOrderAddOn_Modifier_SetsNamePriceAndQuantity(string p_Modifier, string p_Name, double p_Price, double p_Quantity, double p_Total)
+        [InlineData("", "Ham", 1.0, 1.0, 1.0, "")]
+        [InlineData("None", "NO Ham", 0.0, 1.0, 0.0, "NO")]
+        [InlineData("Less", "LESS Ham", 0.0, 1.0, 0.0, "LESS")]
+        [InlineData("Extra", "EXTRA Ham", 1.0, 2.0, 2.0, "EXTRA")]
+        [InlineData("Free", "FREE Ham", 0.0, 1.0, 0.0, "FREE")]
+        [InlineData("FirstHalf", "1ST HALF Ham", 0.5, 1.0, 0.5, "FIRSTHALF")]
+        public void CreateOrderAddOn_Modifier_SetsNamePriceQuantityAndPrintedStatus(string p_Modifier, string p_Name, double p_Price, double p_Quantity, double p_Total, string p_Status)
         {
             AddOn addOn = new AddOn { Id = 7, Name = "Ham", DefaultPrice = 1, ChargePrice = true };
 
@@ -118,6 +118,8 @@ namespace ElneLio.Tests
             Assert.Equal(p_Total, orderAddOn.Total, 6);
             Assert.Equal(1, orderAddOn.ActualPrice, 6);
             Assert.Equal(7, orderAddOn.AddOnId);
+            // The receipts print the modifier from the status, before the add-on's own name.
+            Assert.Equal(p_Status, orderAddOn.AddOnStatusString);
         }
     }
 }

@@ -107,12 +107,19 @@ namespace Data.Entities
     }
 
     /// <summary>
-    /// Stored in OrderAddOns.AddOnStatus.
+    /// Stored in OrderAddOns.AddOnStatus. Besides UpdateVoided it holds the modifier an add-on
+    /// was taken with, which the receipts print before the add-on's name.
     /// </summary>
     public enum AddOnStatusEnum
     {
         None = 0,
-        UpdateVoided = 1
+        UpdateVoided = 1,
+        No = 2,
+        Less = 3,
+        Extra = 4,
+        Free = 5,
+        FirstHalf = 6,
+        SecondHalf = 7
     }
 
     /// <summary>

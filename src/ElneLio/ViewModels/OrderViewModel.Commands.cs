@@ -1058,8 +1058,8 @@ namespace ElneLio.ViewModels
         }
 
         /// <summary>
-        /// Takes a line off the order, and its group when that is left empty. A saved line is kept
-        /// in RemovedOrderDetails.
+        /// Takes a line off the order, and its group when that is left empty. OrderDAL.Update
+        /// removes a saved line that is no longer on the order.
         /// </summary>
         private void RemoveOrderDetail(OrderDetail p_OrderDetail)
         {
@@ -1069,10 +1069,6 @@ namespace ElneLio.ViewModels
                 return;
             }
             l_Group.OrderDetails.Remove(p_OrderDetail);
-            if (p_OrderDetail.Id != 0)
-            {
-                Order.RemovedOrderDetails.Add(p_OrderDetail);
-            }
             if (!l_Group.OrderDetails.Any())
             {
                 Order.OrderDetailGroups.Remove(l_Group);
@@ -1271,6 +1267,9 @@ namespace ElneLio.ViewModels
             {
                 GlobalModels.FoundExceptionUI(ex, true);
             }
+            // Saved or not, the terminal's ports are let go, so the next card payment can
+            // connect again.
+            ExecuteCloseWorldpayProcessingScreenCommand(null);
         }
 
         private void WorldpayStatusTimer_Tick(object sender, EventArgs e)
@@ -1297,6 +1296,12 @@ namespace ElneLio.ViewModels
                 if (e.PropertyName != "MainSelectedTab")
                 {
                     return;
+                }
+                if (GlobalModels.MainViewModel.MainSelectedTab == MainSelectedTab.Order)
+                {
+                    // The dashboard sets the new order's type after ResetOrder, which the order
+                    // does not announce; the screen reads the order again as it shows.
+                    OnPropertyChanged("Order");
                 }
                 if (GlobalModels.MainViewModel.MainSelectedTab == MainSelectedTab.Order && GlobalModels.MainViewModel.IsSelfCheckout)
                 {
@@ -1375,7 +1380,8 @@ namespace ElneLio.ViewModels
 
         /// <summary>
         /// The order add-on for p_AddOn taken with a modifier: None and Less are free, Extra is
-        /// two of it, Free costs nothing, a half costs half. ActualPrice keeps the list price.
+        /// two of it, Free costs nothing, a half costs half. ActualPrice keeps the list price, and
+        /// AddOnStatus the modifier the receipts print.
         /// </summary>
         public static OrderAddOn CreateOrderAddOn(AddOn p_AddOn, string p_Modifier, OrderTypeEnum p_OrderType)
         {
@@ -1394,26 +1400,32 @@ namespace ElneLio.ViewModels
             {
                 case "None":
                     l_OrderAddOn.Name = "NO " + p_AddOn.Name;
+                    l_OrderAddOn.AddOnStatus = AddOnStatusEnum.No;
                     l_OrderAddOn.Price = 0;
                     break;
                 case "Less":
                     l_OrderAddOn.Name = "LESS " + p_AddOn.Name;
+                    l_OrderAddOn.AddOnStatus = AddOnStatusEnum.Less;
                     l_OrderAddOn.Price = 0;
                     break;
                 case "Extra":
                     l_OrderAddOn.Name = "EXTRA " + p_AddOn.Name;
+                    l_OrderAddOn.AddOnStatus = AddOnStatusEnum.Extra;
                     l_OrderAddOn.Quantity = 2;
                     break;
                 case "Free":
                     l_OrderAddOn.Name = "FREE " + p_AddOn.Name;
+                    l_OrderAddOn.AddOnStatus = AddOnStatusEnum.Free;
                     l_OrderAddOn.Price = 0;
                     break;
                 case "FirstHalf":
                     l_OrderAddOn.Name = "1ST HALF " + p_AddOn.Name;
+                    l_OrderAddOn.AddOnStatus = AddOnStatusEnum.FirstHalf;
                     l_OrderAddOn.Price = l_Price / 2;
                     break;
                 case "SecondHalf":
                     l_OrderAddOn.Name = "2ND HALF " + p_AddOn.Name;
+                    l_OrderAddOn.AddOnStatus = AddOnStatusEnum.SecondHalf;
                     l_OrderAddOn.Price = l_Price / 2;
                     break;
             }
@@ -1703,7 +1715,8 @@ namespace ElneLio.ViewModels
         #region Sub-menus
 
         /// <summary>
-        /// Loads the deal's sub-menus again, which restores every sub-menu's picks.
+        /// Starts the deal's picks again: the picks made so far come off the deal and the
+        /// sub-menus are loaded again, which restores every sub-menu's picks.
         /// </summary>
         private async void ExecuteReloadSubMenusCommand(object p)
         {
@@ -1712,6 +1725,16 @@ namespace ElneLio.ViewModels
                 if (SubMenuProduct == null)
                 {
                     return;
+                }
+                if (_SubMenuOrderDetailGroup != null)
+                {
+                    foreach (OrderDetail l_Pick in _SubMenuOrderDetailGroup.OrderDetails.Where(x => x.IsSubMenuProduct).ToList())
+                    {
+                        _SubMenuOrderDetailGroup.OrderDetails.Remove(l_Pick);
+                    }
+                    SelectedOrderDetail = null;
+                    IsAddOnVisible = false;
+                    RefreshOrder();
                 }
                 SubMenus = (await SubMenuDAL.GetSubMenus(p_ProductId: SubMenuProduct.Id, p_WithDetails: true)).ToObservableCollection();
             }

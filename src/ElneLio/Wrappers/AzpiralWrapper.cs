@@ -122,8 +122,10 @@ namespace ElneLio.Wrappers
                             LineNumber = lineNumber,
                             ProdCode = orderDetail.Product.Id.ToString(),
                             ProdDescription = orderDetail.Description,
-                            ProdDept = orderDetail.Product.Category.Id.ToString(),
-                            ProdGroup1 = orderDetail.Product.Category.Id.ToString(),
+                            // The category's id is read from the product's key, as a meal
+                            // deal's picks are loaded without their category.
+                            ProdDept = orderDetail.Product.CategoryId.ToString(),
+                            ProdGroup1 = orderDetail.Product.CategoryId.ToString(),
                             ProdGroup2 = "",
                             Quantity = orderDetail.Quantity,
                             Value = orderDetail.NetTotal

@@ -230,8 +230,9 @@ namespace ElneLio.Wrappers
             worldpayAmountTimer.Stop();
             // Type is 01 for a positive amount and 02 otherwise, and the amount is sent unsigned
             // with two decimals. For example 10 gives "01" and "10.00", and -5.5 gives "02" and
-            // "5.50". A new GUID is added to every request.
-            SendCommand(CommandClient, "T,," + (worldpayAmount > 0 ? "01" : "02") + ",0000,,,,,,," + (Math.Abs(worldpayAmount)).ToString("N2") + ",,,,,,,,,,,," + Guid.NewGuid().ToString() + ",,,,2,,0,0");
+            // "5.50". The amount has no thousands separator, which would split the field: 1234.5
+            // gives "1234.50". A new GUID is added to every request.
+            SendCommand(CommandClient, "T,," + (worldpayAmount > 0 ? "01" : "02") + ",0000,,,,,,," + (Math.Abs(worldpayAmount)).ToString("F2") + ",,,,,,,,,,,," + Guid.NewGuid().ToString() + ",,,,2,,0,0");
             // Reset the decline flag for the new transaction; the command client's "7" response
             // sets it again.
             transactionStarted = true;
