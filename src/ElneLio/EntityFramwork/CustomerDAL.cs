@@ -3,7 +3,6 @@ using Microsoft.EntityFrameworkCore;
 using System.Linq;
 using System.Threading.Tasks;
 using Common;
-using Common.Extensions;
 using Data.Entities;
 using ElneLio.EntityFramework;
 using ElneLio.Services;

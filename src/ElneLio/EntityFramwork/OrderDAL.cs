@@ -1,5 +1,4 @@
 using Common;
-using Common.Extensions;
 using Data.Entities;
 using Microsoft.EntityFrameworkCore;
 using ElneLio.EntityFramework;

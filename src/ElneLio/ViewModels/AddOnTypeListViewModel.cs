@@ -1,4 +1,3 @@
-using Common.Extensions;
 using Common.MVVM;
 using Data.Entities;
 using GalaSoft.MvvmLight.Messaging;

@@ -1,5 +1,4 @@
 using CalsaRaFood.PaymentSense.Enum.Terminal;
-using Common.Extensions;
 using Data.Entities;
 using ElneLio.EntityFramwork;
 using ElneLio.Helpers;

@@ -1,5 +1,4 @@
 using Common;
-using Common.Extensions;
 using Common.MVVM;
 using Data.Entities;
 using ElneLio.EntityFramwork;
