@@ -269,7 +269,9 @@ namespace ElneLio.ViewModels
         {
             try
             {
-                var findUser = Users.FirstOrDefault(x => x.Password == EnteredPassword || x.RfId == (EnteredString ?? "").Replace("\r", ""));
+                // As at login, a card read or a password typed on a keyboard ends with Enter ("\r").
+                var enteredString = (EnteredString ?? "").Replace("\r", "");
+                var findUser = Users.FirstOrDefault(x => x.Password == EnteredPassword || x.RfId == enteredString || (enteredString != "" && x.Password == enteredString));
 
                 if (findUser != null)
                 {
@@ -353,7 +355,7 @@ namespace ElneLio.ViewModels
                         break;
 
                     case Key.Back:
-                        if (EnteredPassword.Length > 0)
+                        if (!string.IsNullOrEmpty(EnteredPassword))
                             EnteredPassword = EnteredPassword.Remove(EnteredPassword.Length - 1, 1);
                         break;
                 }

@@ -157,7 +157,7 @@ namespace ElneLio.ViewModels
                         CreationTime = savedCashPickup.CreationTime.ToUniversalTime(),
                         Amount = savedCashPickup.Amount,
                         Reason = savedCashPickup.CashPickupDetails,
-                        StoreUID = int.Parse(GlobalModels.ReadRegistryPropertyValue("StoreUID")),
+                        StoreUID = !string.IsNullOrEmpty(GlobalModels.ReadRegistryPropertyValue("StoreUID")) ? int.Parse(GlobalModels.ReadRegistryPropertyValue("StoreUID")) : 0,
                         StoreName = GlobalModels.ReadRegistryPropertyValue("ShopName"),
                         EmailAddress = GlobalModels.ReadRegistryPropertyValue("EmailAddress")
                     };
@@ -198,7 +198,7 @@ namespace ElneLio.ViewModels
                         CreationTime = savedCashPickup.CreationTime.ToUniversalTime(),
                         Amount = savedCashPickup.Amount,
                         Reason = savedCashPickup.CashPickupDetails,
-                        StoreUID = int.Parse(GlobalModels.ReadRegistryPropertyValue("StoreUID")),
+                        StoreUID = !string.IsNullOrEmpty(GlobalModels.ReadRegistryPropertyValue("StoreUID")) ? int.Parse(GlobalModels.ReadRegistryPropertyValue("StoreUID")) : 0,
                         StoreName = GlobalModels.ReadRegistryPropertyValue("ShopName"),
                         EmailAddress = GlobalModels.ReadRegistryPropertyValue("EmailAddress")
                     };
@@ -240,6 +240,8 @@ namespace ElneLio.ViewModels
                 // type do not change existing pickups. A non-CashPickupType parameter ends in a
                 // null reference that the catch reports.
                 CashPickup.CashPickupDetails = (p as CashPickupType).Name;
+                // CashPickup raises no change of its own, so the details box is told here.
+                OnPropertyChanged("CashPickup");
             }
             catch (Exception ex)
             {

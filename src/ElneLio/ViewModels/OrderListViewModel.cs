@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Data.Entities;
 using DevExpress.DataAccess.Json;
 using DevExpress.XtraReports.UI;
+using ElneLio.EntityFramwork;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using WPFAuxliaryProject.Reporting.Reports;
@@ -29,7 +30,9 @@ namespace ElneLio.ViewModels
         {
             try
             {
-                string l_OrderJson = GetOrderJson(p_Order);
+                // The kitchen and dispatch screens hold orders read without customer, payments and
+                // courses, so the receipts are built from the order read in full.
+                string l_OrderJson = GetOrderJson(await OrderDAL.GetOrderById(p_Order.Id));
 
                 XtraReport l_Receipt;
                 switch (GlobalEntities.Setting.OrderReceiptSize)

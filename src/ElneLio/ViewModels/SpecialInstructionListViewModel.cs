@@ -12,7 +12,7 @@ using System.Windows.Input;
 namespace ElneLio.ViewModels
 {
     /// <summary>
-    /// Payment type list and its create form in one model. No messages are used: the collection
+    /// Special instruction list and its create form in one model. No messages are used: the collection
     /// is edited directly after each data call.
     /// </summary>
     public class SpecialInstructionListViewModel : BindableViewModel
@@ -80,7 +80,7 @@ namespace ElneLio.ViewModels
         }
 
         /// <summary>
-        /// The payment type in the create form: a new one (Id 0) or a copy fetched by Id.
+        /// The special instruction in the create form: a new one (Id 0) or a copy fetched by Id.
         /// </summary>
         public SpecialInstruction SpecialInstruction
         {

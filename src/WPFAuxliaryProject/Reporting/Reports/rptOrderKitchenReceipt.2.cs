@@ -85,8 +85,6 @@ namespace WPFAuxliaryProject.Reporting.Reports
         private DevExpress.XtraReports.UI.DetailBand Detail5;
         private DevExpress.XtraReports.UI.XRLabel xrLabel9;
         private DevExpress.XtraReports.UI.XRLabel xrLabel10;
-        private System.Drawing.Font Font;
-        private System.Drawing.Printing.Margins Margins;
 
         List<string> AddOns = new List<string>();
         #endregion Fields
