@@ -1232,9 +1232,9 @@ namespace ElneLio.ViewModels
                 return;
             }
             Messenger.Default.Send(new EntityMessage<Order>(l_Order, l_IsNew ? EntityMessageType.Added : EntityMessageType.Changed));
-            // The saved order is read back whole, with its products and payment types, for the
-            // receipt.
-            OrderListViewModel.PrintOrderReceipt(await OrderDAL.GetOrderById(l_Order.Id), true, PrintCommand.Print);
+            // PrintOrderReceipt reads the saved order back whole, with its products and payment
+            // types, for the receipt.
+            OrderListViewModel.PrintOrderReceipt(l_Order, true, PrintCommand.Print);
             ResetOrder();
         }
 
