@@ -2,7 +2,6 @@
 // ExecuteDeleteAsync for the batch delete and AddRange + SaveChangesAsync for the bulk insert.
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
 
@@ -13,18 +12,18 @@ namespace EFCore.BulkExtensions
         /// <summary>
         /// Deletes every row the query selects in one DELETE statement, without loading or tracking them.
         /// </summary>
-        public static Task<int> BatchDeleteAsync<T>(this IQueryable<T> query, CancellationToken cancellationToken = default) where T : class
+        public static Task<int> BatchDeleteAsync<T>(this IQueryable<T> query) where T : class
         {
-            return query.ExecuteDeleteAsync(cancellationToken);
+            return query.ExecuteDeleteAsync();
         }
 
         /// <summary>
         /// Inserts the entities in one SaveChanges.
         /// </summary>
-        public static async Task BulkInsertAsync<T>(this DbContext context, IList<T> entities, CancellationToken cancellationToken = default) where T : class
+        public static async Task BulkInsertAsync<T>(this DbContext context, IList<T> entities) where T : class
         {
             context.AddRange(entities);
-            await context.SaveChangesAsync(cancellationToken);
+            await context.SaveChangesAsync();
         }
     }
 }

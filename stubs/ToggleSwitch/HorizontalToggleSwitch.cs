@@ -1,5 +1,5 @@
 // Stand-in for ToggleSwitch.HorizontalToggleSwitch (the ToggleSwitch control library): a toggle
-// button showing ON/OFF, whose IsChecked is a plain bool as in the real control.
+// button showing ON/OFF, whose IsChecked is a plain bool.
 using System.Windows.Controls.Primitives;
 
 namespace ToggleSwitch

@@ -3,7 +3,7 @@
 namespace CalsaRaFood.PaymentSense.Enum.Terminal
 {
     /// <summary>Transaction types, sent by name as the request's transactionType.</summary>
-    public enum EnumCapabilities { SALE, REFUND }
+    public enum EnumCapabilities { SALE }
 }
 
 namespace CalsaRaFood.PaymentSense.Models.PACTransactions

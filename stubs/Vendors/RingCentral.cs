@@ -1,6 +1,6 @@
 // Stand-in for RingCentral.Net and RingCentral.Net.WebSocket (the cloud phone system's SDK): the
-// members RingCentralWrapper calls. It signs in nowhere and receives no telephony events; a
-// subscription's handler is kept but never called.
+// members RingCentralWrapper calls. It signs in nowhere and receives no telephony events; Subscribe
+// discards the handler it is given.
 using System;
 using System.Threading.Tasks;
 

@@ -1,5 +1,5 @@
 // Stand-in for SuperSimpleTcp (SimpleTcpClient): a small TCP client on System.Net.Sockets with the
-// members WorldpayWrapper uses. Events are raised on a background thread, as in the real library.
+// members WorldpayWrapper uses. Events are raised on a background thread.
 using System;
 using System.Net.Sockets;
 using System.Text;
@@ -28,9 +28,9 @@ namespace SuperSimpleTcp
 
     public class SimpleTcpClientSettings
     {
-        public int ConnectTimeoutMs { get; set; } = 5000;
+        public int ConnectTimeoutMs { get; set; }
         // A read that times out only starts the next read, so the stand-in reads without one.
-        public int ReadTimeoutMs { get; set; } = 1000;
+        public int ReadTimeoutMs { get; set; }
     }
 
     public class SimpleTcpClient

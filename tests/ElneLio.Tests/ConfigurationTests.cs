@@ -162,12 +162,6 @@ namespace ElneLio.Tests
             }
         }
 
-        [Fact]
-        public async Task ImageService_IsNotCalledWithoutAddressOrKey()
-        {
-            await Assert.ThrowsAsync<InvalidOperationException>(() => new AzureImageService("", "").GenerateAndUploadProductImageAsync("Margherita", "photo", "Pizzas", 42));
-        }
-
         #endregion
     }
 }

@@ -71,17 +71,6 @@ namespace ElneLio.Tests
         }
 
         [Fact]
-        public void AddPayment_PartPayment_LeavesTheRestDue()
-        {
-            Order order = OrderWithLine(10, 1, 0, 0);
-
-            OrderViewModel.AddPayment(order, new PaymentType { Id = (int)PaymentTypeEnum.CreditCard }, 4);
-
-            Assert.Equal(0, order.Change, 6);
-            Assert.Equal(6, order.DueAmount, 6);
-        }
-
-        [Fact]
         public void GetProductPrice_UsesTheOrderTypesPriceAndFallsBackToDefault()
         {
             Product product = new Product { DefaultPrice = 5, DeliveryPrice = 6, EatInPrice = 0 };

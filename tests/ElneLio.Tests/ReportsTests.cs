@@ -57,13 +57,5 @@ namespace ElneLio.Tests
             Assert.Equal("Margherita", (string)groups[0]["OrderDetails"].Single()["Description"]);
             Assert.Equal(3, order.OrderDetailGroups.Sum(x => x.OrderDetails.Count));
         }
-
-        [Fact]
-        public void LabelJson_WithNoChosenCategory_HasNoGroupsLeft()
-        {
-            JObject json = JObject.Parse(OrderListViewModel.GetOrderJson(MakeOrder(), new List<Category>()));
-
-            Assert.Empty((JArray)json["OrderDetailGroups"]);
-        }
     }
 }

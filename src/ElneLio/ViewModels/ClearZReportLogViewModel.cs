@@ -14,9 +14,12 @@ namespace ElneLio.ViewModels
     /// </summary>
     public class ClearZReportLogViewModel : Common.MVVM.BindableViewModel
     {
+        #region Member Variables
         private List<User> _Users;
         private string _EnteredPassword = "";
+        #endregion
 
+        #region Properties
         public List<User> Users
         {
             get
@@ -60,7 +63,9 @@ namespace ElneLio.ViewModels
                 return new string('*', EnteredPassword.Length);
             }
         }
+        #endregion
 
+        #region Constructor
         public ClearZReportLogViewModel()
         {
             try
@@ -72,7 +77,9 @@ namespace ElneLio.ViewModels
                 GlobalModels.FoundExceptionUI(ex, true);
             }
         }
+        #endregion
 
+        #region Methods
         private async void LoadLists()
         {
             try
@@ -192,5 +199,6 @@ namespace ElneLio.ViewModels
                 GlobalModels.FoundExceptionUI(ex, true);
             }
         }
+        #endregion
     }
 }
