@@ -33,7 +33,21 @@ namespace Data.Entities
         public TileSizeEnum TileSize { get; set; }
         public int TileWidthSmall { get; set; }
         public double Vat { get; set; }
-        public AddOnImage AddOnImage { get; set; }
+
+        private AddOnImage _AddOnImage;
+        public AddOnImage AddOnImage
+        {
+            get
+            {
+                return _AddOnImage;
+            }
+            set
+            {
+                _AddOnImage = value;
+                OnPropertyChanged("AddOnImage");
+            }
+        }
+
         public AddOnType AddOnType { get; set; }
         public Category Category { get; set; }
         public ObservableCollection<OrderOption> AddOnOptions { get; set; } = new ObservableCollection<OrderOption>();

@@ -1,7 +1,8 @@
+using Common.MVVM;
 
 namespace Data.Entities
 {
-    public class OrderOption
+    public class OrderOption : BindableModel
     {
         public int Id { get; set; }
         public int? AddOnId { get; set; }
@@ -11,12 +12,24 @@ namespace Data.Entities
         public double? DefaultPrice { get; set; }
         public double? DeliveryPrice { get; set; }
         public double? EatInPrice { get; set; }
-        public bool IsDeleted { get; set; }
         public string Name { get; set; }
         public int? ProductId { get; set; }
         public int? ProductImageId { get; set; }
         public int? SubMenuId { get; set; }
-        public ProductImage ProductImage { get; set; }
+
+        private ProductImage _ProductImage;
+        public ProductImage ProductImage
+        {
+            get
+            {
+                return _ProductImage;
+            }
+            set
+            {
+                _ProductImage = value;
+                OnPropertyChanged("ProductImage");
+            }
+        }
 
         /// <summary>
         /// A copy of this option for another owner: it belongs to no add-on, category, product or

@@ -1,10 +1,11 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel.DataAnnotations.Schema;
+using Common.MVVM;
 
 namespace Data.Entities
 {
-    public class Product
+    public class Product : BindableModel
     {
         public int Id { get; set; }
         public bool AutoAddFreeAddOns { get; set; }
@@ -28,7 +29,6 @@ namespace Data.Entities
         public bool HasOptions { get; set; }
         public bool IsActive { get; set; }
         public bool IsCustomTileSize { get; set; }
-        public bool IsDeleted { get; set; }
         public bool IsDescriptionVisible { get; set; }
         public bool IsFull { get; set; }
         public bool IsNameVisible { get; set; }
@@ -55,8 +55,35 @@ namespace Data.Entities
         public string Unit { get; set; }
         public double Vat { get; set; }
         public Category Category { get; set; }
-        public ProductImage ProductImage { get; set; }
-        public ProductImage ProductSelfCheckoutImage { get; set; }
+
+        private ProductImage _ProductImage;
+        public ProductImage ProductImage
+        {
+            get
+            {
+                return _ProductImage;
+            }
+            set
+            {
+                _ProductImage = value;
+                OnPropertyChanged("ProductImage");
+            }
+        }
+
+        private ProductImage _ProductSelfCheckoutImage;
+        public ProductImage ProductSelfCheckoutImage
+        {
+            get
+            {
+                return _ProductSelfCheckoutImage;
+            }
+            set
+            {
+                _ProductSelfCheckoutImage = value;
+                OnPropertyChanged("ProductSelfCheckoutImage");
+            }
+        }
+
         public ObservableCollection<FreeAddOn> FreeAddOns { get; set; } = new ObservableCollection<FreeAddOn>();
         public ObservableCollection<OrderOption> ProductOptions { get; set; } = new ObservableCollection<OrderOption>();
         [NotMapped]

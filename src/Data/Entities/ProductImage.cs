@@ -1,10 +1,23 @@
+using Common.MVVM;
 
 namespace Data.Entities
 {
-    public class ProductImage
+    public class ProductImage : BindableModel
     {
         public int Id { get; set; }
-        public bool IsDeleted { get; set; }
-        public byte[] LowImage { get; set; }
+
+        private byte[] _LowImage;
+        public byte[] LowImage
+        {
+            get
+            {
+                return _LowImage;
+            }
+            set
+            {
+                _LowImage = value;
+                OnPropertyChanged("LowImage");
+            }
+        }
     }
 }

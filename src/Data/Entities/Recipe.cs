@@ -1,15 +1,29 @@
 using System;
 using System.Collections.ObjectModel;
+using Common.MVVM;
 
 namespace Data.Entities
 {
-    public class Recipe
+    public class Recipe : BindableModel
     {
         public int Id { get; set; }
-        public bool IsDeleted { get; set; }
         public int? ProductId { get; set; }
         public DateTime RecipeDate { get; set; }
-        public Product Product { get; set; }
+
+        private Product _Product;
+        public Product Product
+        {
+            get
+            {
+                return _Product;
+            }
+            set
+            {
+                _Product = value;
+                OnPropertyChanged("Product");
+            }
+        }
+
         public ObservableCollection<RecipeDetail> RecipeDetails { get; set; } = new ObservableCollection<RecipeDetail>();
 
         /// <summary>

@@ -1,13 +1,26 @@
+using Common.MVVM;
 
 namespace Data.Entities
 {
-    public class RecipeDetail
+    public class RecipeDetail : BindableModel
     {
         public int Id { get; set; }
-        public bool IsDeleted { get; set; }
         public int? ProductId { get; set; }
         public double Quantity { get; set; }
         public int? RecipeId { get; set; }
-        public Product Product { get; set; }
+
+        private Product _Product;
+        public Product Product
+        {
+            get
+            {
+                return _Product;
+            }
+            set
+            {
+                _Product = value;
+                OnPropertyChanged("Product");
+            }
+        }
     }
 }

@@ -11,7 +11,21 @@ namespace Data.Entities
         public bool AutoCollapse { get; set; }
         public int? CategoryId { get; set; }
         public bool DealNameOnLabel { get; set; }
-        public bool HasOptions { get; set; }
+
+        private bool _HasOptions;
+        public bool HasOptions
+        {
+            get
+            {
+                return _HasOptions;
+            }
+            set
+            {
+                _HasOptions = value;
+                OnPropertyChanged("HasOptions");
+            }
+        }
+
         public int? LinkedCategoryId { get; set; }
         public int NumberOfClicks { get; set; }
         public int? ProductId { get; set; }
@@ -55,9 +69,48 @@ namespace Data.Entities
             }
         }
 
-        public ObservableCollection<OrderOption> SubMenuOptions { get; set; } = new ObservableCollection<OrderOption>();
-        public TrulyObservableCollection<SubMenuAddOn> SubMenuAddOns { get; set; } = new TrulyObservableCollection<SubMenuAddOn>();
-        public TrulyObservableCollection<SubMenuDetail> SubMenuDetails { get; set; } = new TrulyObservableCollection<SubMenuDetail>();
+        private ObservableCollection<OrderOption> _SubMenuOptions = new ObservableCollection<OrderOption>();
+        public ObservableCollection<OrderOption> SubMenuOptions
+        {
+            get
+            {
+                return _SubMenuOptions;
+            }
+            set
+            {
+                _SubMenuOptions = value;
+                OnPropertyChanged("SubMenuOptions");
+            }
+        }
+
+        private TrulyObservableCollection<SubMenuAddOn> _SubMenuAddOns = new TrulyObservableCollection<SubMenuAddOn>();
+        public TrulyObservableCollection<SubMenuAddOn> SubMenuAddOns
+        {
+            get
+            {
+                return _SubMenuAddOns;
+            }
+            set
+            {
+                _SubMenuAddOns = value;
+                OnPropertyChanged("SubMenuAddOns");
+            }
+        }
+
+        private TrulyObservableCollection<SubMenuDetail> _SubMenuDetails = new TrulyObservableCollection<SubMenuDetail>();
+        public TrulyObservableCollection<SubMenuDetail> SubMenuDetails
+        {
+            get
+            {
+                return _SubMenuDetails;
+            }
+            set
+            {
+                _SubMenuDetails = value;
+                OnPropertyChanged("SubMenuDetails");
+            }
+        }
+
         [NotMapped]
         public int DefaultNumberOfClicks { get; set; }
         [NotMapped]

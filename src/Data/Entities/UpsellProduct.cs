@@ -1,13 +1,26 @@
 using System;
+using Common.MVVM;
 
 namespace Data.Entities
 {
-    public class UpsellProduct
+    public class UpsellProduct : BindableModel
     {
         public int Id { get; set; }
-        public bool IsDeleted { get; set; }
         public int? ProductId { get; set; }
-        public Product Product { get; set; }
+
+        private Product _Product;
+        public Product Product
+        {
+            get
+            {
+                return _Product;
+            }
+            set
+            {
+                _Product = value;
+                OnPropertyChanged("Product");
+            }
+        }
 
         /// <summary>
         /// Two saved rows are equal when their Ids are; an unsaved one (Id 0) only equals itself.
