@@ -132,8 +132,8 @@ namespace ElneLio.EntityFramwork
 
         /// <summary>
         /// Adds a new add-on under an existing category and type. Category and AddOnType must be
-        /// non-null, as must Category.Menu and Category.CategoryOptions, or the method reports the
-        /// error and returns null.
+        /// non-null, as must Category.CategoryOptions, or the method reports the error and returns
+        /// null.
         /// </summary>
         public static async Task<AddOn> Insert(AddOn p_AddOn)
         {
@@ -147,7 +147,8 @@ namespace ElneLio.EntityFramwork
                     // inserts only the add-on and its own children.
                     db.Set<AddOn>().Add(p_AddOn);
                     db.Entry(p_AddOn.Category).State = Microsoft.EntityFrameworkCore.EntityState.Unchanged;
-                    db.Entry(p_AddOn.Category.Menu).State = Microsoft.EntityFrameworkCore.EntityState.Unchanged;
+                    if (p_AddOn.Category.Menu != null)
+                        db.Entry(p_AddOn.Category.Menu).State = Microsoft.EntityFrameworkCore.EntityState.Unchanged;
                     if (p_AddOn.Category.Course != null)
                         db.Entry(p_AddOn.Category.Course).State = Microsoft.EntityFrameworkCore.EntityState.Unchanged;
                     if (p_AddOn.Category.CategoryImage != null)

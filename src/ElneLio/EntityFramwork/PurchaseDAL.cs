@@ -240,12 +240,15 @@ namespace ElneLio.EntityFramwork
                         {
                             if (!entity.PurchaseDetails.Any(c => c.Id == newChild.Id))
                             {
+                                // Only the foreign key is kept, as in Insert, so the picked
+                                // Product is neither tracked nor written back. A new detail must
+                                // carry a non-null Product.
+                                newChild.ProductId = newChild.Product.Id;
+                                newChild.Product = null;
                                 entity.PurchaseDetails.Add(newChild);
-                                // A new detail must carry Product, because its Id is read here and
-                                // not ProductId.
                                 SetProductStock(
                                     dataContext,
-                                    Convert.ToInt32(newChild.Product.Id),
+                                    Convert.ToInt32(newChild.ProductId),
                                     newChild.Quantity * newChild.Multiplier,
                                     newChild.Price);
                             }

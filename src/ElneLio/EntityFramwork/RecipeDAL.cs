@@ -127,9 +127,8 @@ namespace ElneLio.EntityFramwork
         {
             try
             {
-                // The header's Product is detached the same way as in Insert; detail products are
-                // not cleared here because detail rows are copied by value or attached through
-                // result.
+                // The header's Product is detached the same way as in Insert; new details' products
+                // are cleared below before they are attached through result.
                 var productTemp = p_Recipe.Product;
 
                 p_Recipe.ProductId = p_Recipe.Product.Id;
@@ -168,6 +167,8 @@ namespace ElneLio.EntityFramwork
                         {
                             // Adding to the tracked parent's collection makes EF insert the new
                             // line with this recipe's key.
+                            RecipeDetail.ProductId = RecipeDetail.Product.Id;
+                            RecipeDetail.Product = null;
                             result.RecipeDetails.Add(RecipeDetail);
                         }
                     }

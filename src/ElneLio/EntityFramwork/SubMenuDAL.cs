@@ -291,6 +291,10 @@ namespace ElneLio.EntityFramwork
                         }
                         else
                         {
+                            // Only the foreign key is kept, so the loaded Product graph is neither
+                            // tracked nor written back.
+                            SubMenuDetail.ProductId = SubMenuDetail.Product.Id;
+                            SubMenuDetail.Product = null;
                             result.SubMenuDetails.Add(SubMenuDetail);
                         }
                     }
@@ -319,6 +323,8 @@ namespace ElneLio.EntityFramwork
                         }
                         else
                         {
+                            SubMenuAddOn.AddOnId = SubMenuAddOn.AddOn.Id;
+                            SubMenuAddOn.AddOn = null;
                             result.SubMenuAddOns.Add(SubMenuAddOn);
                         }
                     }

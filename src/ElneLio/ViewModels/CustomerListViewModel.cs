@@ -469,6 +469,8 @@ namespace ElneLio.ViewModels
                 // The flag is set on the shared instance before saving, so if Update throws the
                 // grid still shows the customer as linked while the stored record does not.
                 SelectedCustomer.IsLinkedToAzpiral = true;
+                // The list row carries no addresses, and Update deletes the stored ones it lacks.
+                SelectedCustomer.CustomerAddresss = (await CustomerDAL.GetCustomerById(SelectedCustomer.Id)).CustomerAddresss;
                 await CustomerDAL.Update(SelectedCustomer);
 
 

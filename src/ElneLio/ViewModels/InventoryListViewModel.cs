@@ -459,6 +459,19 @@ namespace ElneLio.ViewModels
                     Product newProduct = await ProductDAL.GetProductById(foreachProductToCopy.Id);
                     newProduct.Id = 0;
                     newProduct.Category = CopyProductsToCategory;
+                    // The images and free add-ons are copied as new rows as well.
+                    if (newProduct.ProductImage != null)
+                    {
+                        newProduct.ProductImage.Id = 0;
+                    }
+                    if (newProduct.ProductSelfCheckoutImage != null)
+                    {
+                        newProduct.ProductSelfCheckoutImage.Id = 0;
+                    }
+                    foreach (var freeAddOn in newProduct.FreeAddOns)
+                    {
+                        freeAddOn.Id = 0;
+                    }
 
                     if (!CopyProductSizes)
                     {
@@ -471,6 +484,10 @@ namespace ElneLio.ViewModels
                         foreach (var option in newProduct.ProductOptions)
                         {
                             option.Id = 0;
+                            if (option.ProductImage != null)
+                            {
+                                option.ProductImage.Id = 0;
+                            }
                         }
                     }
                     await ProductDAL.Insert(newProduct);

@@ -276,6 +276,19 @@ namespace ElneLio.ViewModels
                         var l_Product = await ProductDAL.GetProductById(foreachProductToCopy.Id);
                         l_Product.Id = 0;
                         l_Product.Category = CopyProductsToCategory;
+                        // The images and free add-ons are copied as new rows as well.
+                        if (l_Product.ProductImage != null)
+                        {
+                            l_Product.ProductImage.Id = 0;
+                        }
+                        if (l_Product.ProductSelfCheckoutImage != null)
+                        {
+                            l_Product.ProductSelfCheckoutImage.Id = 0;
+                        }
+                        foreach (var foreachFreeAddOn in l_Product.FreeAddOns)
+                        {
+                            foreachFreeAddOn.Id = 0;
+                        }
                         if (!CopyProductSizes)
                         {
                             l_Product.ProductOptions = new ObservableCollection<OrderOption>();
@@ -285,6 +298,10 @@ namespace ElneLio.ViewModels
                             foreach (var foreachOption in l_Product.ProductOptions)
                             {
                                 foreachOption.Id = 0;
+                                if (foreachOption.ProductImage != null)
+                                {
+                                    foreachOption.ProductImage.Id = 0;
+                                }
                             }
                         }
                         await ProductDAL.Insert(l_Product);
