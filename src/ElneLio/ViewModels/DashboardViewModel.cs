@@ -114,17 +114,32 @@ namespace ElneLio.ViewModels
 
         public ICommand EatInCommand
         {
-            get { return _EatInCommand ?? (_EatInCommand = new RelayCommand(ExecuteEatInCommand)); }
+            get
+            {
+                if (_EatInCommand == null)
+                    _EatInCommand = new RelayCommand(p => ExecuteEatInCommand(p));
+                return _EatInCommand;
+            }
         }
 
         public ICommand TakeawayCommand
         {
-            get { return _TakeawayCommand ?? (_TakeawayCommand = new RelayCommand(ExecuteTakeawayCommand)); }
+            get
+            {
+                if (_TakeawayCommand == null)
+                    _TakeawayCommand = new RelayCommand(p => ExecuteTakeawayCommand(p));
+                return _TakeawayCommand;
+            }
         }
 
         public ICommand ClockInOutCommand
         {
-            get { return _ClockInOutCommand ?? (_ClockInOutCommand = new RelayCommand(ExecuteClockInOutCommand)); }
+            get
+            {
+                if (_ClockInOutCommand == null)
+                    _ClockInOutCommand = new RelayCommand(p => ExecuteClockInOutCommand(p));
+                return _ClockInOutCommand;
+            }
         }
 
         /// <summary>
@@ -132,7 +147,12 @@ namespace ElneLio.ViewModels
         /// </summary>
         public ICommand OpenShiftCommand
         {
-            get { return _OpenShiftCommand ?? (_OpenShiftCommand = new RelayCommand(ExecuteOpenShiftCommand, p => GlobalModels.Shift == null)); }
+            get
+            {
+                if (_OpenShiftCommand == null)
+                    _OpenShiftCommand = new RelayCommand(p => ExecuteOpenShiftCommand(p), p => GlobalModels.Shift == null);
+                return _OpenShiftCommand;
+            }
         }
 
         /// <summary>
@@ -140,52 +160,102 @@ namespace ElneLio.ViewModels
         /// </summary>
         public ICommand CloseShiftCommand
         {
-            get { return _CloseShiftCommand ?? (_CloseShiftCommand = new RelayCommand(ExecuteCloseShiftCommand, p => GlobalModels.Shift != null)); }
+            get
+            {
+                if (_CloseShiftCommand == null)
+                    _CloseShiftCommand = new RelayCommand(p => ExecuteCloseShiftCommand(p), p => GlobalModels.Shift != null);
+                return _CloseShiftCommand;
+            }
         }
 
         public ICommand CashCountCommand
         {
-            get { return _CashCountCommand ?? (_CashCountCommand = new RelayCommand(ExecuteCashCountCommand)); }
+            get
+            {
+                if (_CashCountCommand == null)
+                    _CashCountCommand = new RelayCommand(p => ExecuteCashCountCommand(p));
+                return _CashCountCommand;
+            }
         }
 
         public ICommand KitchenStatusCommand
         {
-            get { return _KitchenStatusCommand ?? (_KitchenStatusCommand = new RelayCommand(ExecuteKitchenStatusCommand)); }
+            get
+            {
+                if (_KitchenStatusCommand == null)
+                    _KitchenStatusCommand = new RelayCommand(p => ExecuteKitchenStatusCommand(p));
+                return _KitchenStatusCommand;
+            }
         }
 
         public ICommand OrderDispatchCommand
         {
-            get { return _OrderDispatchCommand ?? (_OrderDispatchCommand = new RelayCommand(ExecuteOrderDispatchCommand)); }
+            get
+            {
+                if (_OrderDispatchCommand == null)
+                    _OrderDispatchCommand = new RelayCommand(p => ExecuteOrderDispatchCommand(p));
+                return _OrderDispatchCommand;
+            }
         }
 
         public ICommand OrderPrepareStatusCommand
         {
-            get { return _OrderPrepareStatusCommand ?? (_OrderPrepareStatusCommand = new RelayCommand(ExecuteOrderPrepareStatusCommand)); }
+            get
+            {
+                if (_OrderPrepareStatusCommand == null)
+                    _OrderPrepareStatusCommand = new RelayCommand(p => ExecuteOrderPrepareStatusCommand(p));
+                return _OrderPrepareStatusCommand;
+            }
         }
 
         public ICommand ReportCenterCommand
         {
-            get { return _ReportCenterCommand ?? (_ReportCenterCommand = new RelayCommand(ExecuteReportCenterCommand)); }
+            get
+            {
+                if (_ReportCenterCommand == null)
+                    _ReportCenterCommand = new RelayCommand(p => ExecuteReportCenterCommand(p));
+                return _ReportCenterCommand;
+            }
         }
 
         public ICommand ConfigurationCommand
         {
-            get { return _ConfigurationCommand ?? (_ConfigurationCommand = new RelayCommand(ExecuteConfigurationCommand)); }
+            get
+            {
+                if (_ConfigurationCommand == null)
+                    _ConfigurationCommand = new RelayCommand(p => ExecuteConfigurationCommand(p));
+                return _ConfigurationCommand;
+            }
         }
 
         public ICommand LogOutCommand
         {
-            get { return _LogOutCommand ?? (_LogOutCommand = new RelayCommand(ExecuteLogOutCommand)); }
+            get
+            {
+                if (_LogOutCommand == null)
+                    _LogOutCommand = new RelayCommand(p => ExecuteLogOutCommand(p));
+                return _LogOutCommand;
+            }
         }
 
         public ICommand ClearCallInfoLogsCommand
         {
-            get { return _ClearCallInfoLogsCommand ?? (_ClearCallInfoLogsCommand = new RelayCommand(ExecuteClearCallInfoLogsCommand)); }
+            get
+            {
+                if (_ClearCallInfoLogsCommand == null)
+                    _ClearCallInfoLogsCommand = new RelayCommand(p => ExecuteClearCallInfoLogsCommand(p));
+                return _ClearCallInfoLogsCommand;
+            }
         }
 
         public ICommand HideCallerInfoCommand
         {
-            get { return _HideCallerInfoCommand ?? (_HideCallerInfoCommand = new RelayCommand(ExecuteHideCallerInfoCommand)); }
+            get
+            {
+                if (_HideCallerInfoCommand == null)
+                    _HideCallerInfoCommand = new RelayCommand(p => ExecuteHideCallerInfoCommand(p));
+                return _HideCallerInfoCommand;
+            }
         }
 
         #endregion
