@@ -36,6 +36,14 @@ namespace ElneLio.UserControls
             (DataContext as OrderViewModel)?.KeyDownCommand.Execute(e.Text);
         }
 
+        /// <summary>
+        /// Any touch or click on the order screen restarts the self-checkout inactivity countdown.
+        /// </summary>
+        private void UserControl_PreviewDown(object sender, InputEventArgs e)
+        {
+            (DataContext as OrderViewModel)?.ResetInactivityTimer();
+        }
+
         private void Sortable_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             _DragStart = e.GetPosition(null);
@@ -82,8 +90,11 @@ namespace ElneLio.UserControls
             {
                 return;
             }
+            // Taking the selected tile out of the list clears the selection; it is put back.
+            object l_Selected = l_ListBox.SelectedItem;
             l_List.RemoveAt(l_From);
             l_List.Insert(l_To, l_Dragged);
+            l_ListBox.SelectedItem = l_Selected;
             (l_ListBox.Tag as ICommand)?.Execute(null);
         }
 

@@ -13,8 +13,9 @@ using System.Windows.Input;
 namespace ElneLio.ViewModels
 {
     /// <summary>
-    /// The screen after login: starts eat-in and takeaway orders, opens the staff, shift, cash and
-    /// kitchen screens, the reports and the configuration, and keeps the day's incoming calls.
+    /// The screen after login: starts eat-in, takeaway, delivery and collection orders, opens
+    /// the staff, shift, cash and kitchen screens, the reports and the configuration, and keeps
+    /// the day's incoming calls.
     /// </summary>
     public class DashboardViewModel : BindableViewModel
     {
@@ -25,6 +26,7 @@ namespace ElneLio.ViewModels
         private bool _IsCallerInfoVisible;
         private RelayCommand _EatInCommand;
         private RelayCommand _TakeawayCommand;
+        private RelayCommand _StartOrderCommand;
         private RelayCommand _ClockInOutCommand;
         private RelayCommand _OpenShiftCommand;
         private RelayCommand _CloseShiftCommand;
@@ -129,6 +131,19 @@ namespace ElneLio.ViewModels
                 if (_TakeawayCommand == null)
                     _TakeawayCommand = new RelayCommand(p => ExecuteTakeawayCommand(p));
                 return _TakeawayCommand;
+            }
+        }
+
+        /// <summary>
+        /// Starts an order of the type named by the parameter (an OrderTypeEnum name).
+        /// </summary>
+        public ICommand StartOrderCommand
+        {
+            get
+            {
+                if (_StartOrderCommand == null)
+                    _StartOrderCommand = new RelayCommand(p => ExecuteStartOrderCommand(p));
+                return _StartOrderCommand;
             }
         }
 
@@ -295,12 +310,19 @@ namespace ElneLio.ViewModels
         }
 
         /// <summary>
-        /// Starts a new order of the given type on the order screen.
+        /// Starts a new order of the given type on the order screen; the caller of the last call
+        /// received goes on it, once.
         /// </summary>
         private void StartOrder(OrderTypeEnum p_OrderType)
         {
             GlobalModels.MainViewModel.OrderViewModel.ResetOrder();
             GlobalModels.MainViewModel.OrderViewModel.Order.OrderType = p_OrderType;
+            if (ReceivedCallInfoLog != null)
+            {
+                GlobalModels.MainViewModel.OrderViewModel.SetCaller(ReceivedCallInfoLog);
+                ReceivedCallInfoLog = null;
+                IsCallerInfoVisible = false;
+            }
             GlobalModels.MainViewModel.MainSelectedTab = MainSelectedTab.Order;
         }
 
@@ -323,6 +345,18 @@ namespace ElneLio.ViewModels
             try
             {
                 StartOrder(OrderTypeEnum.TakeAway);
+            }
+            catch (Exception ex)
+            {
+                GlobalModels.FoundExceptionUI(ex);
+            }
+        }
+
+        private void ExecuteStartOrderCommand(object p)
+        {
+            try
+            {
+                StartOrder((OrderTypeEnum)Enum.Parse(typeof(OrderTypeEnum), Convert.ToString(p)));
             }
             catch (Exception ex)
             {

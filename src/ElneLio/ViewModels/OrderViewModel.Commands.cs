@@ -149,6 +149,7 @@ namespace ElneLio.ViewModels
         private RelayCommand _HideProductDescriptionCommand;
         private RelayCommand _ShowAddOnCommand;
         private RelayCommand _PayCommand;
+        private RelayCommand _DashboardCommand;
 
         #endregion
 
@@ -857,6 +858,21 @@ namespace ElneLio.ViewModels
         }
         #endregion
 
+        #region Dashboard Command
+        /// <summary>
+        /// Goes back to the dashboard, from where the next order is started.
+        /// </summary>
+        public System.Windows.Input.ICommand DashboardCommand
+        {
+            get
+            {
+                if (_DashboardCommand == null)
+                    _DashboardCommand = new RelayCommand(p => ExecuteDashboardCommand(p));
+                return _DashboardCommand;
+            }
+        }
+        #endregion
+
         #region Constructor
 
         public OrderViewModel()
@@ -872,9 +888,6 @@ namespace ElneLio.ViewModels
                 IsAlignedMode = !string.IsNullOrWhiteSpace(GlobalModels.ReadRegistryPropertyValue("IsAlignedMode")) && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("IsAlignedMode"));
                 AddOnModifier = "";
                 Order = NewOrder();
-
-                // A call received finds or creates the caller and puts them on the order.
-                Messenger.Default.Register<EntityMessage<CallInfoLog>>(this, OnCallInfoLogMessage);
 
                 // On a self-checkout till the inactivity monitor runs while the order screen shows.
                 _SelfCheckoutInactivityMonitor = new SelfCheckoutInactivityMonitor();
@@ -1207,10 +1220,12 @@ namespace ElneLio.ViewModels
         /// </summary>
         private async Task SaveOrder(PaymentTypeEnum? p_PaymentType, double p_Amount)
         {
+            OrderPayment l_Payment = null;
             if (p_PaymentType != null)
             {
                 PaymentType l_PaymentType = await PaymentTypeDAL.GetPaymentTypeById((int)p_PaymentType);
                 AddPayment(Order, l_PaymentType, p_Amount);
+                l_Payment = Order.OrderPayments.Last();
                 Order.IsCardTransaction = p_PaymentType == PaymentTypeEnum.CreditCard;
                 Order.OrderStatus = OrderStatusEnum.None;
             }
@@ -1222,11 +1237,24 @@ namespace ElneLio.ViewModels
             Order.OrderTableNumber = Order.TableNumberString;
             if (Order.OrderPrepareStatus == OrderPrepareStatus.None)
             {
-                Order.OrderPrepareStatus = OrderPrepareStatus.Waiting;
+                Order.OrderPrepareStatus = OrderPrepareStatus.Preparing;
             }
 
             bool l_IsNew = Order.Id == 0;
-            Order l_Order = l_IsNew ? await OrderDAL.Insert(Order) : await OrderDAL.Update(Order);
+            Order l_Order = null;
+            try
+            {
+                l_Order = l_IsNew ? await OrderDAL.Insert(Order) : await OrderDAL.Update(Order);
+            }
+            finally
+            {
+                // A failed save takes the payment off again, so a retry does not record it twice.
+                if (l_Order == null && l_Payment != null)
+                {
+                    Order.OrderPayments.Remove(l_Payment);
+                    CalculateOrderTotals(Order);
+                }
+            }
             if (l_Order == null)
             {
                 return;
@@ -1288,6 +1316,14 @@ namespace ElneLio.ViewModels
             }
         }
 
+        /// <summary>
+        /// Any touch or click on the order screen restarts the self-checkout inactivity countdown.
+        /// </summary>
+        public void ResetInactivityTimer()
+        {
+            _SelfCheckoutInactivityMonitor.ResetTimer();
+        }
+
         private void MainViewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             try
@@ -1317,19 +1353,19 @@ namespace ElneLio.ViewModels
             }
         }
 
-        private async void OnCallInfoLogMessage(EntityMessage<CallInfoLog> message)
+        /// <summary>
+        /// Finds or creates the caller and puts them on the order; the dashboard calls it for the
+        /// order it starts after a call.
+        /// </summary>
+        public async void SetCaller(CallInfoLog p_CallInfoLog)
         {
             try
             {
-                if (message.MessageType != EntityMessageType.CallReceived || string.IsNullOrWhiteSpace(message.Entity?.PhoneNumber))
+                if (string.IsNullOrWhiteSpace(p_CallInfoLog?.PhoneNumber))
                 {
                     return;
                 }
-                // The caller goes on an order that has no customer yet.
-                if (Order.Customer == null)
-                {
-                    SetCustomer(await FindOrCreateCustomer(message.Entity.PhoneNumber));
-                }
+                SetCustomer(await FindOrCreateCustomer(p_CallInfoLog.PhoneNumber));
             }
             catch (Exception ex)
             {
@@ -1493,6 +1529,18 @@ namespace ElneLio.ViewModels
         #endregion
 
         #region Command Methods
+
+        private void ExecuteDashboardCommand(object p)
+        {
+            try
+            {
+                GlobalModels.MainViewModel.MainSelectedTab = MainSelectedTab.Dashboard;
+            }
+            catch (Exception ex)
+            {
+                GlobalModels.FoundExceptionUI(ex);
+            }
+        }
 
         #region Menu, categories and products
 
@@ -1751,6 +1799,7 @@ namespace ElneLio.ViewModels
                 SubMenuSelectedProduct = null;
                 SelectedSubMenuDetail = null;
                 _SubMenuOrderDetailGroup = null;
+                IsOrderSubMenuVisible = false;
             }
             catch (Exception ex)
             {
@@ -2272,11 +2321,11 @@ namespace ElneLio.ViewModels
                 }
 
                 CalculateOrderTotals(Order);
-                // A held order that was brought back is parked again as a new row: the DAL's update
-                // always releases the hold.
+                // Only a held order that was brought back is parked again, as a new row: the DAL's
+                // update always releases the hold. A saved order that is not held stays as it is.
                 if (Order.Id != 0)
                 {
-                    if (await OrderDAL.Delete(Order) == null)
+                    if (!Order.IsHold || await OrderDAL.Delete(Order) == null)
                     {
                         return;
                     }
@@ -2646,7 +2695,8 @@ namespace ElneLio.ViewModels
         /// p is "Cash" or "Card". Cash takes the amount tendered (the due amount when nothing is
         /// typed) and saves the order with its change; on a self-checkout till the order is saved
         /// unpaid and the customer is sent to the counter. Card goes through the Worldpay or
-        /// PaymentSense terminal when the settings enable one, or is recorded straight away.
+        /// PaymentSense terminal when the settings enable one, or is recorded straight away; a
+        /// self-checkout till takes a card through Worldpay only.
         /// </summary>
         private async void ExecutePayCommand(object p)
         {
@@ -2660,8 +2710,17 @@ namespace ElneLio.ViewModels
 
                 if (Convert.ToString(p) == "Card")
                 {
+                    // A self-checkout customer pays by card only on a terminal that reports the
+                    // approval itself (Worldpay); the PaymentSense sale is confirmed by a cashier.
+                    if (IsSelfCheckout() && !GlobalEntities.Setting.IsWorldpayEnabled)
+                    {
+                        CustomMessageBox.Show("Card payment is not available here. Please pay at the counter.", "Card", MessageBoxButton.OK, MessageBoxImage.Information);
+                        return;
+                    }
                     if (GlobalEntities.Setting.IsWorldpayEnabled)
                     {
+                        // The inactivity prompt must not reset the order while the terminal works.
+                        _SelfCheckoutInactivityMonitor.Stop();
                         _WorldpayWrapper = new WorldpayWrapper();
                         _WorldpayWrapper.TransactionApproved += WorldpayWrapper_TransactionApproved;
                         if (_WorldpayStatusTimer == null)
@@ -2715,8 +2774,7 @@ namespace ElneLio.ViewModels
             catch (Exception ex)
             {
                 IsCardProcessingScreenVisible = false;
-                IsWorldpayProcessingScreenVisible = false;
-                _WorldpayStatusTimer?.Stop();
+                ExecuteCloseWorldpayProcessingScreenCommand(null);
                 GlobalModels.FoundExceptionUI(ex, true);
             }
         }
@@ -2764,7 +2822,8 @@ namespace ElneLio.ViewModels
         }
 
         /// <summary>
-        /// Closes the Worldpay overlay and lets go of the terminal; the order stays unpaid.
+        /// Closes the Worldpay overlay and lets go of the terminal; the order stays unpaid. The
+        /// self-checkout inactivity monitor, stopped for the payment, starts again.
         /// </summary>
         private void ExecuteCloseWorldpayProcessingScreenCommand(object p)
         {
@@ -2776,11 +2835,16 @@ namespace ElneLio.ViewModels
                 if (_WorldpayWrapper != null)
                 {
                     _WorldpayWrapper.TransactionApproved -= WorldpayWrapper_TransactionApproved;
+                    _WorldpayWrapper.StopWorldpayTimer();
                     if (_WorldpayWrapper.CommandClient != null && _WorldpayWrapper.CommandClient.IsConnected)
                     {
                         _WorldpayWrapper.CommandClient.Disconnect();
                     }
                     _WorldpayWrapper = null;
+                }
+                if (IsSelfCheckout())
+                {
+                    _SelfCheckoutInactivityMonitor.Start();
                 }
             }
             catch (Exception ex)

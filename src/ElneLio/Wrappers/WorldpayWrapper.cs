@@ -57,6 +57,11 @@ namespace ElneLio.Wrappers
         private DispatcherTimer worldpayAmountTimer = new DispatcherTimer();
 
         /// <summary>
+        /// Worldpay command timer, sending the queued commands
+        /// </summary>
+        private System.Timers.Timer aTimer;
+
+        /// <summary>
         /// Worldpay card processing status
         /// </summary>
         public string CardProcessingStatus
@@ -362,6 +367,7 @@ namespace ElneLio.Wrappers
             // to carry at least 18 fields.
             if (sResponseArray[0] == "0" && !(sResponseArray[17].Contains("Login Successful")))
             {
+                StopWorldpayTimer();
                 Application.Current.Dispatcher.Invoke(new Func<Task>(async () =>
                 {
                     TransactionApproved?.Invoke();
@@ -436,7 +442,7 @@ namespace ElneLio.Wrappers
         /// </summary>
         public void SetWorldpayTimer()
         {
-            System.Timers.Timer aTimer = new System.Timers.Timer();
+            aTimer = new System.Timers.Timer();
             // Every 3 seconds at most one queued command is sent. Commands therefore go out in
             // FIFO order, spaced at least one tick apart.
             aTimer.Elapsed += new ElapsedEventHandler(OnTimedEvent1);
@@ -448,6 +454,14 @@ namespace ElneLio.Wrappers
         private void OnTimedEvent1(Object source, System.Timers.ElapsedEventArgs e)
         {
             ExecuteCommand();
+        }
+
+        /// <summary>
+        /// Stop the worldpay timer, when the transaction ends or the terminal is let go
+        /// </summary>
+        public void StopWorldpayTimer()
+        {
+            aTimer?.Stop();
         }
 
         #endregion
