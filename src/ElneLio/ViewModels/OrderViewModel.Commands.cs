@@ -2325,7 +2325,12 @@ namespace ElneLio.ViewModels
                 // update always releases the hold. A saved order that is not held stays as it is.
                 if (Order.Id != 0)
                 {
-                    if (!Order.IsHold || await OrderDAL.Delete(Order) == null)
+                    if (!Order.IsHold)
+                    {
+                        CustomMessageBox.Show("A saved order can't be held.", "Hold", MessageBoxButton.OK, MessageBoxImage.Information);
+                        return;
+                    }
+                    if (await OrderDAL.Delete(Order) == null)
                     {
                         return;
                     }
