@@ -13,8 +13,9 @@ using System.Windows.Input;
 namespace ElneLio.ViewModels
 {
     /// <summary>
-    /// The screen after login: starts eat-in and takeaway orders, opens the staff, shift, cash and
-    /// kitchen screens, the reports and the configuration, and keeps the day's incoming calls.
+    /// The screen after login: starts eat-in, takeaway, delivery and collection orders, opens
+    /// the staff, shift, cash and kitchen screens, the reports and the configuration, and keeps
+    /// the day's incoming calls.
     /// </summary>
     public class DashboardViewModel : BindableViewModel
     {
@@ -25,6 +26,7 @@ namespace ElneLio.ViewModels
         private bool _IsCallerInfoVisible;
         private RelayCommand _EatInCommand;
         private RelayCommand _TakeawayCommand;
+        private RelayCommand _StartOrderCommand;
         private RelayCommand _ClockInOutCommand;
         private RelayCommand _OpenShiftCommand;
         private RelayCommand _CloseShiftCommand;
@@ -114,17 +116,45 @@ namespace ElneLio.ViewModels
 
         public ICommand EatInCommand
         {
-            get { return _EatInCommand ?? (_EatInCommand = new RelayCommand(ExecuteEatInCommand)); }
+            get
+            {
+                if (_EatInCommand == null)
+                    _EatInCommand = new RelayCommand(p => ExecuteEatInCommand(p));
+                return _EatInCommand;
+            }
         }
 
         public ICommand TakeawayCommand
         {
-            get { return _TakeawayCommand ?? (_TakeawayCommand = new RelayCommand(ExecuteTakeawayCommand)); }
+            get
+            {
+                if (_TakeawayCommand == null)
+                    _TakeawayCommand = new RelayCommand(p => ExecuteTakeawayCommand(p));
+                return _TakeawayCommand;
+            }
+        }
+
+        /// <summary>
+        /// Starts an order of the type named by the parameter (an OrderTypeEnum name).
+        /// </summary>
+        public ICommand StartOrderCommand
+        {
+            get
+            {
+                if (_StartOrderCommand == null)
+                    _StartOrderCommand = new RelayCommand(p => ExecuteStartOrderCommand(p));
+                return _StartOrderCommand;
+            }
         }
 
         public ICommand ClockInOutCommand
         {
-            get { return _ClockInOutCommand ?? (_ClockInOutCommand = new RelayCommand(ExecuteClockInOutCommand)); }
+            get
+            {
+                if (_ClockInOutCommand == null)
+                    _ClockInOutCommand = new RelayCommand(p => ExecuteClockInOutCommand(p));
+                return _ClockInOutCommand;
+            }
         }
 
         /// <summary>
@@ -132,7 +162,12 @@ namespace ElneLio.ViewModels
         /// </summary>
         public ICommand OpenShiftCommand
         {
-            get { return _OpenShiftCommand ?? (_OpenShiftCommand = new RelayCommand(ExecuteOpenShiftCommand, p => GlobalModels.Shift == null)); }
+            get
+            {
+                if (_OpenShiftCommand == null)
+                    _OpenShiftCommand = new RelayCommand(p => ExecuteOpenShiftCommand(p), p => GlobalModels.Shift == null);
+                return _OpenShiftCommand;
+            }
         }
 
         /// <summary>
@@ -140,52 +175,102 @@ namespace ElneLio.ViewModels
         /// </summary>
         public ICommand CloseShiftCommand
         {
-            get { return _CloseShiftCommand ?? (_CloseShiftCommand = new RelayCommand(ExecuteCloseShiftCommand, p => GlobalModels.Shift != null)); }
+            get
+            {
+                if (_CloseShiftCommand == null)
+                    _CloseShiftCommand = new RelayCommand(p => ExecuteCloseShiftCommand(p), p => GlobalModels.Shift != null);
+                return _CloseShiftCommand;
+            }
         }
 
         public ICommand CashCountCommand
         {
-            get { return _CashCountCommand ?? (_CashCountCommand = new RelayCommand(ExecuteCashCountCommand)); }
+            get
+            {
+                if (_CashCountCommand == null)
+                    _CashCountCommand = new RelayCommand(p => ExecuteCashCountCommand(p));
+                return _CashCountCommand;
+            }
         }
 
         public ICommand KitchenStatusCommand
         {
-            get { return _KitchenStatusCommand ?? (_KitchenStatusCommand = new RelayCommand(ExecuteKitchenStatusCommand)); }
+            get
+            {
+                if (_KitchenStatusCommand == null)
+                    _KitchenStatusCommand = new RelayCommand(p => ExecuteKitchenStatusCommand(p));
+                return _KitchenStatusCommand;
+            }
         }
 
         public ICommand OrderDispatchCommand
         {
-            get { return _OrderDispatchCommand ?? (_OrderDispatchCommand = new RelayCommand(ExecuteOrderDispatchCommand)); }
+            get
+            {
+                if (_OrderDispatchCommand == null)
+                    _OrderDispatchCommand = new RelayCommand(p => ExecuteOrderDispatchCommand(p));
+                return _OrderDispatchCommand;
+            }
         }
 
         public ICommand OrderPrepareStatusCommand
         {
-            get { return _OrderPrepareStatusCommand ?? (_OrderPrepareStatusCommand = new RelayCommand(ExecuteOrderPrepareStatusCommand)); }
+            get
+            {
+                if (_OrderPrepareStatusCommand == null)
+                    _OrderPrepareStatusCommand = new RelayCommand(p => ExecuteOrderPrepareStatusCommand(p));
+                return _OrderPrepareStatusCommand;
+            }
         }
 
         public ICommand ReportCenterCommand
         {
-            get { return _ReportCenterCommand ?? (_ReportCenterCommand = new RelayCommand(ExecuteReportCenterCommand)); }
+            get
+            {
+                if (_ReportCenterCommand == null)
+                    _ReportCenterCommand = new RelayCommand(p => ExecuteReportCenterCommand(p));
+                return _ReportCenterCommand;
+            }
         }
 
         public ICommand ConfigurationCommand
         {
-            get { return _ConfigurationCommand ?? (_ConfigurationCommand = new RelayCommand(ExecuteConfigurationCommand)); }
+            get
+            {
+                if (_ConfigurationCommand == null)
+                    _ConfigurationCommand = new RelayCommand(p => ExecuteConfigurationCommand(p));
+                return _ConfigurationCommand;
+            }
         }
 
         public ICommand LogOutCommand
         {
-            get { return _LogOutCommand ?? (_LogOutCommand = new RelayCommand(ExecuteLogOutCommand)); }
+            get
+            {
+                if (_LogOutCommand == null)
+                    _LogOutCommand = new RelayCommand(p => ExecuteLogOutCommand(p));
+                return _LogOutCommand;
+            }
         }
 
         public ICommand ClearCallInfoLogsCommand
         {
-            get { return _ClearCallInfoLogsCommand ?? (_ClearCallInfoLogsCommand = new RelayCommand(ExecuteClearCallInfoLogsCommand)); }
+            get
+            {
+                if (_ClearCallInfoLogsCommand == null)
+                    _ClearCallInfoLogsCommand = new RelayCommand(p => ExecuteClearCallInfoLogsCommand(p));
+                return _ClearCallInfoLogsCommand;
+            }
         }
 
         public ICommand HideCallerInfoCommand
         {
-            get { return _HideCallerInfoCommand ?? (_HideCallerInfoCommand = new RelayCommand(ExecuteHideCallerInfoCommand)); }
+            get
+            {
+                if (_HideCallerInfoCommand == null)
+                    _HideCallerInfoCommand = new RelayCommand(p => ExecuteHideCallerInfoCommand(p));
+                return _HideCallerInfoCommand;
+            }
         }
 
         #endregion
@@ -225,12 +310,19 @@ namespace ElneLio.ViewModels
         }
 
         /// <summary>
-        /// Starts a new order of the given type on the order screen.
+        /// Starts a new order of the given type on the order screen; the caller of the last call
+        /// received goes on it, once.
         /// </summary>
         private void StartOrder(OrderTypeEnum p_OrderType)
         {
             GlobalModels.MainViewModel.OrderViewModel.ResetOrder();
             GlobalModels.MainViewModel.OrderViewModel.Order.OrderType = p_OrderType;
+            if (ReceivedCallInfoLog != null)
+            {
+                GlobalModels.MainViewModel.OrderViewModel.SetCaller(ReceivedCallInfoLog);
+                ReceivedCallInfoLog = null;
+                IsCallerInfoVisible = false;
+            }
             GlobalModels.MainViewModel.MainSelectedTab = MainSelectedTab.Order;
         }
 
@@ -253,6 +345,18 @@ namespace ElneLio.ViewModels
             try
             {
                 StartOrder(OrderTypeEnum.TakeAway);
+            }
+            catch (Exception ex)
+            {
+                GlobalModels.FoundExceptionUI(ex);
+            }
+        }
+
+        private void ExecuteStartOrderCommand(object p)
+        {
+            try
+            {
+                StartOrder((OrderTypeEnum)Enum.Parse(typeof(OrderTypeEnum), Convert.ToString(p)));
             }
             catch (Exception ex)
             {
