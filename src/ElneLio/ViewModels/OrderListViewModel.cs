@@ -23,8 +23,8 @@ namespace ElneLio.ViewModels
         /// <summary>
         /// Prints the customer receipt in the size chosen by OrderReceiptSize on the default
         /// printer, the kitchen copy in KitchenReceiptSize on the kitchen printer when
-        /// PrintOrderReceiptInKitchen is set (the small and large ones show the payments when
-        /// p_PrintPaymentAmount), and the token on the default printer when PrintOrderToken is set.
+        /// PrintOrderReceiptInKitchen is set (showing the payments when p_PrintPaymentAmount),
+        /// and the token on the default printer when PrintOrderToken is set.
         /// </summary>
         public static async void PrintOrderReceipt(Order p_Order, bool p_PrintPaymentAmount, PrintCommand p_PrintCommand)
         {
@@ -61,7 +61,7 @@ namespace ElneLio.ViewModels
                             l_KitchenReceipt = new rptOrderKitchenReceiptLarge(p_PrintPaymentAmount);
                             break;
                         default:
-                            l_KitchenReceipt = new rptOrderKitchenReceipt();
+                            l_KitchenReceipt = new rptOrderKitchenReceipt(p_PrintPaymentAmount);
                             break;
                     }
                     await PrintReport(l_KitchenReceipt, l_OrderJson, GlobalEntities.Setting.KitchenPrinter, p_PrintCommand);

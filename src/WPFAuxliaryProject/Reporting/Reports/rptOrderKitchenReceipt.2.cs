@@ -90,9 +90,11 @@ namespace WPFAuxliaryProject.Reporting.Reports
         #endregion Fields
 
         #region Methods
-        public rptOrderKitchenReceipt()
+        public rptOrderKitchenReceipt(bool p_PrintPaymentAmount)
         {
             InitializeComponent();
+            // The payment detail band prints only when the caller asks for payment amounts.
+            DetailReport1.Visible = p_PrintPaymentAmount;
         }
 
         private void DetailReport_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
