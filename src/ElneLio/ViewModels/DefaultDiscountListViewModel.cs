@@ -199,8 +199,14 @@ namespace ElneLio.ViewModels
 
         void ExecuteCloseConfigurationCommand(object p)
         {
-
-
+            try
+            {
+                GlobalModels.MainViewModel.MainSelectedTab = UIClasses.MainSelectedTab.Dashboard;
+            }
+            catch (Exception ex)
+            {
+                GlobalModels.FoundExceptionUI(ex);
+            }
         }
         void ExecuteAddCommand(object p)
         {
