@@ -238,8 +238,8 @@ namespace DevExpress.XtraReports.UI
         public Task ExportToPdfAsync(string path) { return File.WriteAllTextAsync(path, PlainText()); }
         public Task ExportToXlsxAsync(string path) { return File.WriteAllTextAsync(path, PlainText()); }
 
-        /// <summary>The texts of the visible controls, one a line, in band order.</summary>
-        private string PlainText()
+        /// <summary>The texts of the visible controls, one a line, in band order (the exports and the preview).</summary>
+        internal string PlainText()
         {
             StringBuilder text = new StringBuilder();
             AppendTexts(this, text);
