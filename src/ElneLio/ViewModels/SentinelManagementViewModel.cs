@@ -426,7 +426,9 @@ public class SentinelManagementViewModel : Common.MVVM.BindableViewModel
                 }
                 // The file is decoded as an image before it is stored. A file that is not a valid
                 // image throws and leaves the current logo unchanged.
-                Setting.CompanyLogo = Common.Globals.ImageToByteArray(System.Drawing.Image.FromFile(openFileDialog.FileName));
+                // The store logo buttons pass "StoreLogo", the logo the receipts and reports print.
+                byte[] l_Logo = Common.Globals.ImageToByteArray(System.Drawing.Image.FromFile(openFileDialog.FileName));
+                if ("StoreLogo".Equals(p)) Setting.StoreLogo = l_Logo; else Setting.CompanyLogo = l_Logo;
             }
         }
         catch (Exception ex) { GlobalModels.FoundExceptionUI(ex, true); }
@@ -437,7 +439,7 @@ public class SentinelManagementViewModel : Common.MVVM.BindableViewModel
         try
         {
             // The logo is only cleared in memory; it reaches the database only when Save is run.
-            Setting.CompanyLogo = null;
+            if ("StoreLogo".Equals(p)) Setting.StoreLogo = null; else Setting.CompanyLogo = null;
         }
         catch (Exception ex)
         { GlobalModels.FoundExceptionUI(ex, true); }
