@@ -983,7 +983,6 @@ namespace ElneLio.ViewModels
                 Order = NewOrder();
                 SelectedOrderDetail = null;
                 ExecuteResetSubMenuProductCommand(null);
-                IsOrderSubMenuVisible = false;
                 IsAddOnVisible = false;
                 IsEditOrderProductControlVisible = false;
                 IsSpecialInstructionsVisible = false;
@@ -1119,7 +1118,6 @@ namespace ElneLio.ViewModels
 
             if (SubMenus.All(x => x.NumberOfClicks <= 0))
             {
-                IsOrderSubMenuVisible = false;
                 ExecuteResetSubMenuProductCommand(null);
             }
         }

@@ -428,7 +428,10 @@ public class SentinelManagementViewModel : Common.MVVM.BindableViewModel
                 // image throws and leaves the current logo unchanged.
                 // The store logo buttons pass "StoreLogo", the logo the receipts and reports print.
                 byte[] l_Logo = Common.Globals.ImageToByteArray(System.Drawing.Image.FromFile(openFileDialog.FileName));
-                if ("StoreLogo".Equals(p)) Setting.StoreLogo = l_Logo; else Setting.CompanyLogo = l_Logo;
+                if ("StoreLogo".Equals(p))
+                    Setting.StoreLogo = l_Logo;
+                else
+                    Setting.CompanyLogo = l_Logo;
             }
         }
         catch (Exception ex) { GlobalModels.FoundExceptionUI(ex, true); }
@@ -439,7 +442,10 @@ public class SentinelManagementViewModel : Common.MVVM.BindableViewModel
         try
         {
             // The logo is only cleared in memory; it reaches the database only when Save is run.
-            if ("StoreLogo".Equals(p)) Setting.StoreLogo = null; else Setting.CompanyLogo = null;
+            if ("StoreLogo".Equals(p))
+                Setting.StoreLogo = null;
+            else
+                Setting.CompanyLogo = null;
         }
         catch (Exception ex)
         { GlobalModels.FoundExceptionUI(ex, true); }
