@@ -38,6 +38,7 @@ namespace Data.Entities
         public OrderOption DeepCopy()
         {
             OrderOption l_Copy = (OrderOption)MemberwiseClone();
+            l_Copy.Id = default(int);
             l_Copy.AddOnId = null;
             l_Copy.CategoryId = null;
             l_Copy.ProductId = null;
