@@ -196,7 +196,7 @@ namespace ElneLio.EntityFramwork
                     // SetValues overwrites every scalar, IsDeleted included, with the incoming
                     // values.
                     db.Entry(l_AddOn).CurrentValues.SetValues(p_AddOn);
-                    if (l_AddOn.AddOnImage != null)
+                    if (l_AddOn.AddOnImage != null && p_AddOn.AddOnImage != null)
                     {
                         var l_AddOnImage = l_AddOn.AddOnImage;
                         db.Entry(l_AddOnImage).CurrentValues.SetValues(p_AddOn.AddOnImage);
@@ -204,7 +204,7 @@ namespace ElneLio.EntityFramwork
                     else
                     {
                         // With no stored image, the incoming image is attached as a new one. A
-                        // null incoming image leaves this as null.
+                        // null incoming image clears the stored image, or leaves this as null.
                         l_AddOn.AddOnImage = p_AddOn.AddOnImage;
                     }
                     var l_ExistingAddOnOptions = l_AddOn.AddOnOptions.ToList();
