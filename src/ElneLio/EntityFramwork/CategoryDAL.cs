@@ -230,11 +230,10 @@ namespace ElneLio.EntityFramwork
 
                 using (DataContext Context = new DataContext())
                 {
-                    // CategoryImage is loaded here but ProductSelfCheckoutImage is not, so the
-                    // self-checkout image branch below depends on that navigation being filled
-                    // some other way; when it is null the incoming image object is attached in its
-                    // place.
-                    Category dbEntry = Context.Categorys.Where(x => x.Id == p_Category.Id).Include(x => x.CategoryOptions).Include(x => x.CategoryImage).SingleOrDefault();
+                    // CategoryImage and ProductSelfCheckoutImage are loaded here so the image
+                    // branches below can update an existing image row; when one is null the
+                    // incoming image object is attached in its place.
+                    Category dbEntry = Context.Categorys.Where(x => x.Id == p_Category.Id).Include(x => x.CategoryOptions).Include(x => x.CategoryImage).Include(x => x.ProductSelfCheckoutImage).SingleOrDefault();
 
                     // A null result means no row has this Id, which is the same value returned
                     // after an error.
@@ -249,10 +248,10 @@ namespace ElneLio.EntityFramwork
                     if (dbEntry.CategoryImage != null)
                     {
                         CategoryImage cimg = dbEntry.CategoryImage;
-                        // If the incoming category carries no CategoryImage here, SetValues
-                        // receives null and throws, and the catch block reports the error and
-                        // returns null.
-                        Context.Entry(cimg).CurrentValues.SetValues(p_Category.CategoryImage);
+                        // If the incoming category carries no CategoryImage here, the stored
+                        // image is left as it is.
+                        if (p_Category.CategoryImage != null)
+                            Context.Entry(cimg).CurrentValues.SetValues(p_Category.CategoryImage);
                     }
                     else
                         dbEntry.CategoryImage = p_Category.CategoryImage;
@@ -260,7 +259,8 @@ namespace ElneLio.EntityFramwork
                     if (dbEntry.ProductSelfCheckoutImage != null)
                     {
                         ProductImage psimg = dbEntry.ProductSelfCheckoutImage;
-                        Context.Entry(psimg).CurrentValues.SetValues(p_Category.ProductSelfCheckoutImage);
+                        if (p_Category.ProductSelfCheckoutImage != null)
+                            Context.Entry(psimg).CurrentValues.SetValues(p_Category.ProductSelfCheckoutImage);
                     }
                     else
                         dbEntry.ProductSelfCheckoutImage = p_Category.ProductSelfCheckoutImage;
