@@ -1314,7 +1314,8 @@ namespace ElneLio.EntityFramwork
 
         /// <summary>
         /// Soft delete. Stock for every detail is given back with the same recipe and category
-        /// rules as Insert, and the order is flagged IsDeleted. Stock changes and the flag commit
+        /// rules as Insert, unless the order was already canceled or deleted (its stock is back
+        /// then), and the order is flagged IsDeleted. Stock changes and the flag commit
         /// in one transaction. Returns null when the order is missing or on error.
         /// </summary>
         public static async Task<Order> Delete(Order p_Order)
@@ -1338,37 +1339,40 @@ namespace ElneLio.EntityFramwork
                             return null;
                         }
 
-                        foreach (var existingChild in lobjCurrentOrder.OrderDetailGroups.ToList())
+                        if (!lobjCurrentOrder.IsCanceled && !lobjCurrentOrder.IsDeleted)
                         {
-                            foreach (var existingGrandChild in existingChild.OrderDetails.ToList())
+                            foreach (var existingChild in lobjCurrentOrder.OrderDetailGroups.ToList())
                             {
-                                var lobjRecipe = lobjDataContext.Recipes
-                                    .AsNoTracking()
-                                    .Where(x => x.ProductId == existingGrandChild.ProductId)
-                                    .Include(y => y.RecipeDetails)
-                                    .FirstOrDefault();
-
-                                if (lobjRecipe != null)
+                                foreach (var existingGrandChild in existingChild.OrderDetails.ToList())
                                 {
-                                    foreach (var item1 in lobjRecipe.RecipeDetails)
+                                    var lobjRecipe = lobjDataContext.Recipes
+                                        .AsNoTracking()
+                                        .Where(x => x.ProductId == existingGrandChild.ProductId)
+                                        .Include(y => y.RecipeDetails)
+                                        .FirstOrDefault();
+
+                                    if (lobjRecipe != null)
                                     {
-                                        // A positive quantity returns stock: recipe quantity ×
-                                        // ordered quantity, or the ordered quantity itself when
-                                        // the product has no recipe.
-                                        PurchaseDAL.SetProductStock(lobjDataContext, Convert.ToInt32(item1.ProductId), item1.Quantity * existingGrandChild.Quantity);
+                                        foreach (var item1 in lobjRecipe.RecipeDetails)
+                                        {
+                                            // A positive quantity returns stock: recipe quantity ×
+                                            // ordered quantity, or the ordered quantity itself when
+                                            // the product has no recipe.
+                                            PurchaseDAL.SetProductStock(lobjDataContext, Convert.ToInt32(item1.ProductId), item1.Quantity * existingGrandChild.Quantity);
+                                        }
                                     }
-                                }
-                                else
-                                {
-                                    var lobjproduct = lobjDataContext.Products
-                                    .AsNoTracking()
-                                    .Where(p => p.Id == existingGrandChild.ProductId)
-                                    .Include(p => p.Category)
-                                    .FirstOrDefault();
-
-                                    if (lobjproduct.Category.ShowOnPurchase)
+                                    else
                                     {
-                                        PurchaseDAL.SetProductStock(lobjDataContext, Convert.ToInt32(existingGrandChild.ProductId), existingGrandChild.Quantity);
+                                        var lobjproduct = lobjDataContext.Products
+                                        .AsNoTracking()
+                                        .Where(p => p.Id == existingGrandChild.ProductId)
+                                        .Include(p => p.Category)
+                                        .FirstOrDefault();
+
+                                        if (lobjproduct.Category.ShowOnPurchase)
+                                        {
+                                            PurchaseDAL.SetProductStock(lobjDataContext, Convert.ToInt32(existingGrandChild.ProductId), existingGrandChild.Quantity);
+                                        }
                                     }
                                 }
                             }
