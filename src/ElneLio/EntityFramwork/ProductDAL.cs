@@ -185,7 +185,7 @@ namespace ElneLio.EntityFramwork
                     // separately below.
                     dataContext.Entry(existingProduct).CurrentValues.SetValues(p_Product);
 
-                    if (existingProduct.ProductImage != null)
+                    if (existingProduct.ProductImage != null && p_Product.ProductImage != null)
                     {
                         dataContext.Entry(existingProduct.ProductImage).CurrentValues.SetValues(p_Product.ProductImage);
                     }
@@ -221,7 +221,7 @@ namespace ElneLio.EntityFramwork
                             OrderOption existingChild = existingProduct.ProductOptions.Where(c => c.Id == ProductOption.Id).SingleOrDefault();
 
 
-                            if (existingChild.ProductImage != null)
+                            if (existingChild.ProductImage != null && ProductOption.ProductImage != null)
                             {
                                 dataContext.Entry(existingChild.ProductImage).CurrentValues.SetValues(ProductOption.ProductImage);
                             }
@@ -297,6 +297,7 @@ namespace ElneLio.EntityFramwork
                     p_Product.IsDeleted = true;
                     dataContext.Entry(existingProduct).CurrentValues.SetValues(p_Product);
                     await dataContext.SaveChangesAsync();
+                    GlobalModels.ProductDictionary.Clear();
                     // The online copy is removed by its resource path, for example "products/42"
                     // for Id 42.
                     Services.SentinelWebPortal.DeleteProductOnline("products/" + p_Product.Id.ToString());
@@ -328,6 +329,7 @@ namespace ElneLio.EntityFramwork
                         // before it remain, and the method returns false.
                         await dataContext.SaveChangesAsync();
                     }
+                    GlobalModels.ProductDictionary.Clear();
                     return true;
                 }
             }
