@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
@@ -663,7 +664,7 @@ namespace ElneLio.EntityFramwork
                         };
 
                         // Convert add-ons
-                        var orderAddOns = new List<OrderAddOn>();
+                        var orderAddOns = new ObservableCollection<OrderAddOn>();
                         foreach (var addOnDto in detailDto.OrderAddOns)
                         {
                             var orderAddOn = new OrderAddOn
@@ -685,6 +686,7 @@ namespace ElneLio.EntityFramwork
                             };
                             orderAddOns.Add(orderAddOn);
                         }
+                        orderDetail.OrderAddOns = orderAddOns;
 
                         orderDetailGroup.OrderDetails.Add(orderDetail);
                     }
