@@ -191,9 +191,16 @@ namespace ElneLio.EntityFramwork
                 {
 
 
-                    // Any attached payment-type objects are added along with the setting and
-                    // tracked by this context.
+                    // Attached payment-type objects that already have a key are tracked by this
+                    // context as existing rows and are not inserted again.
                     l_Context.Set<Setting>().Add(p_Setting);
+                    foreach (object l_PaymentType in new object[] { p_Setting.DefaultDeliveryPaymentType, p_Setting.DefaultCollectionPaymentType, p_Setting.DefaultEatInPaymentType })
+                    {
+                        if (l_PaymentType != null && l_Context.Entry(l_PaymentType).IsKeySet)
+                        {
+                            l_Context.Entry(l_PaymentType).State = EntityState.Unchanged;
+                        }
+                    }
 
                     await l_Context.SaveChangesAsync();
 
