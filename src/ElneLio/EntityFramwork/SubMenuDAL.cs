@@ -198,6 +198,12 @@ namespace ElneLio.EntityFramwork
                     if (p_SubMenu.Product != null)
                         dataContext.Entry(p_SubMenu.Product).State = Microsoft.EntityFrameworkCore.EntityState.Unchanged;
                     dataContext.Entry(p_SubMenu.LinkedCategory).State = Microsoft.EntityFrameworkCore.EntityState.Unchanged;
+                    if (p_SubMenu.SubMenuDetails != null)
+                        foreach (SubMenuDetail detail in p_SubMenu.SubMenuDetails.Where(x => x.Product != null))
+                            dataContext.Entry(detail.Product).State = Microsoft.EntityFrameworkCore.EntityState.Unchanged;
+                    if (p_SubMenu.SubMenuAddOns != null)
+                        foreach (SubMenuAddOn subMenuAddOn in p_SubMenu.SubMenuAddOns.Where(x => x.AddOn != null))
+                            dataContext.Entry(subMenuAddOn.AddOn).State = Microsoft.EntityFrameworkCore.EntityState.Unchanged;
 
                     dataContext.Set<SubMenu>().Add(p_SubMenu);
                     await dataContext.SaveChangesAsync();
@@ -291,10 +297,10 @@ namespace ElneLio.EntityFramwork
                         }
                         else
                         {
-                            // Only the foreign key is kept, so the loaded Product graph is neither
-                            // tracked nor written back.
+                            // The product is attached as an existing row, so it is not inserted
+                            // again and the caller's detail keeps it.
                             SubMenuDetail.ProductId = SubMenuDetail.Product.Id;
-                            SubMenuDetail.Product = null;
+                            dataContext.Entry(SubMenuDetail.Product).State = EntityState.Unchanged;
                             result.SubMenuDetails.Add(SubMenuDetail);
                         }
                     }
@@ -302,7 +308,7 @@ namespace ElneLio.EntityFramwork
                     // Sub Menu Add Ons -- --
                     foreach (SubMenuAddOn x in p_SubMenu.SubMenuAddOns)
                     {
-                        x.AddOn.CategoryId = x.AddOn.Category.Id;
+                        x.AddOn.CategoryId = x.AddOn.Category?.Id ?? x.AddOn.CategoryId;
                         x.AddOn.Category = null;
                     }
                     foreach (SubMenuAddOn existingChild in result.SubMenuAddOns.ToList())
@@ -324,7 +330,7 @@ namespace ElneLio.EntityFramwork
                         else
                         {
                             SubMenuAddOn.AddOnId = SubMenuAddOn.AddOn.Id;
-                            SubMenuAddOn.AddOn = null;
+                            dataContext.Entry(SubMenuAddOn.AddOn).State = EntityState.Unchanged;
                             result.SubMenuAddOns.Add(SubMenuAddOn);
                         }
                     }
