@@ -1140,7 +1140,7 @@ namespace ElneLio.Migrations
                             AutoAddFreeAddOns = false,
                             AutoAddOn = false,
                             BackColorSmall = "#FFFFFF",
-                            BarcodeNumber = 10000,
+                            BarcodeNumber = "10000",
                             CollectionPrice = 0.0,
                             CostPrice = 0.0,
                             DefaultPrice = 0.0,
