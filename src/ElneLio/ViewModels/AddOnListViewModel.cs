@@ -169,20 +169,27 @@ namespace ElneLio.ViewModels
         }
 
         /// <summary>
-        /// The method is async void, so a quick change of category can start two loads; whichever
-        /// finishes last fills AddOns.
+        /// The method is async void, so a quick change of category can start two loads; only the
+        /// load for the category still selected fills AddOns.
         /// </summary>
         private async void LoadAddOns(int p_CategoryId)
         {
             try
             {
                 var addons = await AddOnDAL.GetAddOns(p_CategoryId);
+                if (SelectedCategory == null || SelectedCategory.Id != p_CategoryId)
+                {
+                    return;
+                }
                 AddOns = addons.ToObservableCollection();
-                // On an empty list SelectedAddOn keeps its previous value, so IsRowSelected can
-                // stay true for an add-on of another category.
+                // On an empty list SelectedAddOn is cleared, so IsRowSelected is false.
                 if (AddOns.Any())
                 {
                     SelectedAddOn = AddOns.FirstOrDefault();
+                }
+                else
+                {
+                    SelectedAddOn = null;
                 }
             }
             catch (Exception ex)
@@ -477,10 +484,9 @@ namespace ElneLio.ViewModels
 
                 // Existing Add Ons
                 List<AddOn> existingAddOns = await AddOnDAL.GetAddOns(CopyAddOnsToCategory.Id);
-                // The copy loop walks the add-ons currently listed for SelectedCategory, not a
-                // fresh load, and edits those same objects in place before inserting them as new
-                // rows.
-                List<AddOn> copyAddOns = AddOns.ToList();
+                // The copy loop walks a fresh load of the add-ons of SelectedCategory and edits
+                // those loaded objects before inserting them as new rows.
+                List<AddOn> copyAddOns = await AddOnDAL.GetAddOns(SelectedCategory.Id);
                 foreach (var addOnToCopy in copyAddOns)
                 {
                     // If AddOn name not already in use in the category
