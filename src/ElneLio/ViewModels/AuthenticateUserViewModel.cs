@@ -271,7 +271,7 @@ namespace ElneLio.ViewModels
             {
                 // As at login, a card read or a password typed on a keyboard ends with Enter ("\r").
                 var enteredString = (EnteredString ?? "").Replace("\r", "");
-                var findUser = Users.FirstOrDefault(x => x.Password == EnteredPassword || x.RfId == enteredString || (enteredString != "" && x.Password == enteredString));
+                var findUser = Users.FirstOrDefault(x => (!string.IsNullOrEmpty(EnteredPassword) && x.Password == EnteredPassword) || (enteredString != "" && x.RfId == enteredString) || (enteredString != "" && x.Password == enteredString));
 
                 if (findUser != null)
                 {
