@@ -188,30 +188,37 @@ namespace ElneLio.ViewModels
         /// <param name="p_CashPickup"></param>
         public static async void PrintCashPickupReceipt(CashPickup p_CashPickup)
         {
-            // The receipt gets its data from the pickup serialised to JSON, so the report's field
-            // bindings must match the serialised property names.
-            string reportJson = p_CashPickup.SerializedObject();
-            JsonDataSource ds = new JsonDataSource();
-            ds.JsonSource = new CustomJsonSource(reportJson);        
-            // Fill loads the JSON schema and data before the report is bound. Without it the
-            // report has no fields to show.
-            ds.Fill();
-
-            rptCashPickupReceipt report = new rptCashPickupReceipt
+            try
             {
-                DataSource = ds,
-            };          
+                // The receipt gets its data from the pickup serialised to JSON, so the report's field
+                // bindings must match the serialised property names.
+                string reportJson = p_CashPickup.SerializedObject();
+                JsonDataSource ds = new JsonDataSource();
+                ds.JsonSource = new CustomJsonSource(reportJson);        
+                // Fill loads the JSON schema and data before the report is bound. Without it the
+                // report has no fields to show.
+                ds.Fill();
 
-            // These parameter names must exist in rptCashPickupReceipt, or the indexer lookup
-            // fails.
-            report.Parameters["StoreName"].Value = GlobalEntities.Setting.StoreName;
-            report.Parameters["Address"].Value = GlobalEntities.Setting.StoreAddress;
-            report.Parameters["PhoneNumber"].Value = GlobalEntities.Setting.StorePhoneNumber;
-            report.Parameters["StoreLogo"].Value = GlobalEntities.Setting.StoreLogo;
+                rptCashPickupReceipt report = new rptCashPickupReceipt
+                {
+                    DataSource = ds,
+                };          
 
-            // This method is async void, so a print failure is not caught by the caller's try
-            // block in ExecutePrintCommand.
-            await report.PrintAsync(GlobalEntities.Setting.DefaultPrinter);
+                // These parameter names must exist in rptCashPickupReceipt, or the indexer lookup
+                // fails.
+                report.Parameters["StoreName"].Value = GlobalEntities.Setting.StoreName;
+                report.Parameters["Address"].Value = GlobalEntities.Setting.StoreAddress;
+                report.Parameters["PhoneNumber"].Value = GlobalEntities.Setting.StorePhoneNumber;
+                report.Parameters["StoreLogo"].Value = GlobalEntities.Setting.StoreLogo;
+
+                // This method is async void, so a print failure is handled here rather than by the
+                // caller's try block in ExecutePrintCommand.
+                await report.PrintAsync(GlobalEntities.Setting.DefaultPrinter);
+            }
+            catch (Exception ex)
+            {
+                GlobalModels.FoundExceptionUI(ex);
+            }
         }
         #endregion
 
