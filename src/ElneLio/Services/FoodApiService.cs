@@ -48,15 +48,20 @@ namespace ElneLio.Services
             }
         }
 
-        public static async Task UpdateExpenses(ExpensesApiDto p_ExpensesApiDto)
+        /// <summary>
+        /// Puts an edited cash pickup; true when the API accepted it.
+        /// </summary>
+        public static async Task<bool> UpdateExpenses(ExpensesApiDto p_ExpensesApiDto)
         {
             try
             {
-                await SendRequest("api/expenses/" + p_ExpensesApiDto.Id, Method.PUT, p_ExpensesApiDto);
+                IRestResponse response = await SendRequest("api/expenses/" + p_ExpensesApiDto.Id, Method.PUT, p_ExpensesApiDto);
+                return response != null && response.IsSuccessful;
             }
             catch (Exception ex)
             {
                 GlobalModels.FoundExceptionUI(ex, false);
+                return false;
             }
         }
 

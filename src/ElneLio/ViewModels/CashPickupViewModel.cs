@@ -181,8 +181,9 @@ namespace ElneLio.ViewModels
                 }
                 else
                 {
-                    // Edits are pushed with UpdateExpenses, and the result is not checked.
-                    // IsSynced is not changed on this path.
+                    // Edits are pushed with UpdateExpenses. IsSynced is cleared before the save and
+                    // set again only after the service accepts the edit.
+                    CashPickup.IsSynced = false;
                     savedCashPickup = await CashPickupDAL.Update(CashPickup);
                     if (savedCashPickup == null)
                         return;
@@ -205,7 +206,12 @@ namespace ElneLio.ViewModels
 
                     _ = Task.Run(async () =>
                     {
-                        await FoodApiService.UpdateExpenses(expensesDto);
+                        bool isSaved = await FoodApiService.UpdateExpenses(expensesDto);
+                        if (isSaved)
+                        {
+                            savedCashPickup.IsSynced = true;
+                            await CashPickupDAL.Update(savedCashPickup);
+                        }
                         
                     });
 
