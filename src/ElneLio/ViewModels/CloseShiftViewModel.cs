@@ -123,15 +123,16 @@ namespace ElneLio.ViewModels
         {
             try
             {
+                double count = 0.0;
+                // Empty or unparsable text is reported as an error and the shift is left open.
+                // Parsing uses the current culture, so "12,50" reads as
+                // 12.5 only where a comma is the decimal separator.
+                if (!double.TryParse(this.CashCountString, out count))
+                    throw new FormatException("The cash count is not a valid number.");
                 // The closing user is the one logged in globally, which may differ from the user
                 // who opened the shift.
                 this.Shift.CloseUser = GlobalModels.User;
                 this.Shift.CloseTime = DateTime.Now;
-                double count = 0.0;
-                // Empty or unparsable text leaves count at 0.0, so the shift is saved with zero
-                // cash instead of failing. Parsing uses the current culture, so "12,50" reads as
-                // 12.5 only where a comma is the decimal separator.
-                double.TryParse(this.CashCountString, out count);
                 this.Shift.CloseCash = count;
                 await ShiftDAL.Update(this.Shift);
                 // The global shift is cleared only after the update succeeds; if the update
