@@ -167,8 +167,8 @@ namespace ElneLio.ViewModels
 
         #region Command Executions
         /// <summary>
-        /// Handles both insert (Id 0) and update. Either way the entity is then appended to the
-        /// list and the form is reset to a blank entity.
+        /// Handles both insert (Id 0) and update. An updated entity replaces its row when the list
+        /// already shows it; otherwise the entity is appended. The form is then reset to a blank entity.
         /// </summary>
         async void ExecuteAddDeliveryChargeByDistanceCommand(object p)
         {
@@ -185,9 +185,17 @@ namespace ElneLio.ViewModels
                 {
                     if ((await DeliveryChargeByDistanceDAL.Update(DeliveryChargeByDistance)) == null)
                         return;
+                    for (int i = 0; i < DeliveryChargeByDistances.Count; i++)
+                    {
+                        if (DeliveryChargeByDistances[i].Id == DeliveryChargeByDistance.Id)
+                        {
+                            DeliveryChargeByDistances[i] = DeliveryChargeByDistance;
+                            DeliveryChargeByDistance = new DeliveryChargeByDistance();
+                            return;
+                        }
+                    }
                 }
-                // Appends after an update as well as after an insert. If the edited entity is
-                // already shown in the list, this adds a second entry for it.
+                // Appends after an insert, or after an update of an entity not yet shown in the list.
                 DeliveryChargeByDistances.Add(DeliveryChargeByDistance);
                 // Replacing the form entity separates the form from the instance just added to the
                 // list, so further typing does not change that row.
