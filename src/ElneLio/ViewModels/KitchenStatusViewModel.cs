@@ -347,6 +347,7 @@ namespace ElneLio.ViewModels
                     PreparingOrders.Clear();
                     WaitingOrdersQueue.Clear();
                 }
+                WaitingOrdersQueue.Clear();
                 //Here we hide OrderDetails that are not available on this screen
                 foreach (Order order in result)
                 {
@@ -418,6 +419,8 @@ namespace ElneLio.ViewModels
         {
             try
             {
+                refreshTimer.Stop();
+                dateTimer.Stop();
                 this.CloseDialog = true;
             }
             catch (Exception ex)
