@@ -479,7 +479,7 @@ namespace ElneLio.ViewModels
 
                     // A card read or a password typed on a keyboard ends with Enter ("\r").
                     string enteredString = (EnteredString == null ? "" : EnteredString).Replace("\r", "");
-                    User user = Users.FirstOrDefault(x => x.Password == EnteredPassword || x.RfId == enteredString || (enteredString != "" && x.Password == enteredString));
+                    User user = Users.FirstOrDefault(x => (!string.IsNullOrEmpty(EnteredPassword) && x.Password == EnteredPassword) || (enteredString != "" && x.RfId == enteredString) || (enteredString != "" && x.Password == enteredString));
                     if (user != null)
                     {
                         EnteredPassword = "";
