@@ -95,10 +95,10 @@ namespace ElneLio.ViewModels
                 Shift.Register = GlobalModels.Register;
                 double result = 0;
 
-                // The result is ignored: empty or non-numeric input leaves result at 0, so the
-                // shift opens with zero cash and no warning. Parsing uses the current culture, so
-                // "12,50" and "12.50" may read differently.
-                double.TryParse(CashCountString, out result);
+                // Empty or non-numeric input is rejected with a warning and the dialog stays open.
+                // Parsing uses the current culture, so "12,50" and "12.50" may read differently.
+                if (!double.TryParse(CashCountString, out result))
+                    throw new FormatException("The opening cash amount is not a valid number.");
 
                 Shift.OpenCash = result;
 
@@ -115,7 +115,7 @@ namespace ElneLio.ViewModels
             }
             catch (Exception ex)
             {
-                GlobalModels.FoundExceptionUI(ex);
+                GlobalModels.FoundExceptionUI(ex, true);
             }
 
         }
