@@ -499,6 +499,8 @@ namespace ElneLio.ViewModels
         {
             try
             {
+                refreshTimer.Stop();
+                dateTimer.Stop();
                 this.CloseDialog = true;
             }
             catch (Exception ex)
