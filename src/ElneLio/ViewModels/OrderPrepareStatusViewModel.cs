@@ -142,6 +142,7 @@ namespace ElneLio.ViewModels
             {
                 // Closing is signalled through the CloseDialog property rather than by touching
                 // the window.
+                dateTimer.Stop();
                 CloseDialog = true;
             }
             catch (Exception ex)
