@@ -2348,6 +2348,11 @@ namespace ElneLio.ViewModels
                 Order.UserName = GlobalModels.User?.Name;
                 Order.OrderTableNumber = Order.TableNumberString;
                 Order l_Order = await OrderDAL.Insert(Order);
+                if (l_Order == null)
+                {
+                    // The order stays on the screen, so it can be held again or paid.
+                    return;
+                }
                 Messenger.Default.Send(new EntityMessage<Order>(l_Order, EntityMessageType.Added));
                 ResetOrder();
             }
