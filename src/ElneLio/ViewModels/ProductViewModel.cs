@@ -720,11 +720,14 @@ namespace ElneLio.ViewModels
 					Data.Entities.ProductImage? savedImage = await ProductImageDAL.Insert(product.ProductImage);
 					if (savedImage != null)
 					{
-						// Update both product image references to the same saved image
+						// Update the product image references to the saved image
 						product.ProductImageId = savedImage.Id;
 						// The self-checkout image reference is pointed at the same generated image
-						// row as the main image.
-						product.ProductSelfCheckoutImageId = savedImage.Id;
+						// row as the main image when no self-checkout image was chosen.
+						if (product.ProductSelfCheckoutImage?.LowImage == null || product.ProductSelfCheckoutImage.LowImage.Length == 0)
+						{
+							product.ProductSelfCheckoutImageId = savedImage.Id;
+						}
 						await ProductDAL.Update(product);
 					}
 				}
