@@ -422,11 +422,15 @@ namespace ElneLio.ViewModels
 
         /// <summary>
         /// Recipes must already be loaded. If a message arrives before the first LoadRecipes
-        /// finishes, Recipes is null and every case throws. Unlike the category handler, there is
-        /// no null check.
+        /// finishes, Recipes is null and the message is ignored, since that load reads the
+        /// current data.
         /// </summary>
         private void OnMessage(EntityMessage<Recipe> message)
         {
+            if (Recipes == null)
+            {
+                return;
+            }
             switch (message.MessageType)
             {
                 // An added recipe is appended whatever category is selected, which matches the
