@@ -98,13 +98,20 @@ namespace ElneLio.ViewModels {
         /// </summary>
         private async void SubMenu_CategoryOnChanged()
         {
-            if (SubMenu.Category != null)
+            try
             {
-                Products = (await ProductDAL.GetProducts(p_CategoryId: SubMenu.Category.Id)).ToObservableCollection();
+                if (SubMenu.Category != null)
+                {
+                    Products = (await ProductDAL.GetProducts(p_CategoryId: SubMenu.Category.Id)).ToObservableCollection();
 
-                SubMenus = (await SubMenuDAL.GetSubMenus(p_CategoryId: SubMenu.Category.Id)).ToObservableCollection();
+                    SubMenus = (await SubMenuDAL.GetSubMenus(p_CategoryId: SubMenu.Category.Id)).ToObservableCollection();
 
-                await SetCategoryOptions();
+                    await SetCategoryOptions();
+                }
+            }
+            catch (Exception ex)
+            {
+                GlobalModels.FoundExceptionUI(ex, true);
             }
         }
 
@@ -137,12 +144,19 @@ namespace ElneLio.ViewModels {
         /// </summary>
         private async void SubMenu_ProductOnChanged()
         {
-            if (SubMenu.Product != null)
+            try
             {
+                if (SubMenu.Product != null)
+                {
 
-                SubMenus = (await SubMenuDAL.GetSubMenus(p_CategoryId: -1, p_ProductId: SubMenu.Product.Id)).ToObservableCollection();
+                    SubMenus = (await SubMenuDAL.GetSubMenus(p_CategoryId: -1, p_ProductId: SubMenu.Product.Id)).ToObservableCollection();
                 
-                await SetProductOptions();
+                    await SetProductOptions();
+                }
+            }
+            catch (Exception ex)
+            {
+                GlobalModels.FoundExceptionUI(ex, true);
             }
         }
 
@@ -890,15 +904,15 @@ namespace ElneLio.ViewModels {
 
         /// <summary>
         /// Keeps SubMenus in step with add, change and delete messages. Added and changed rows are
-        /// reloaded by Id instead of using the message entity. Added assumes SubMenus is already
-        /// loaded, which happens only once a category or product has been chosen.
+        /// reloaded by Id instead of using the message entity. Added is skipped while SubMenus is
+        /// not yet loaded, which happens only once a category or product has been chosen.
         /// </summary>
         private async void OnMessage(EntityMessage<Data.Entities.SubMenu> message)
         {
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-                    SubMenus.Add(await SubMenuDAL.GetSubMenuById(message.Entity.Id));
+                    SubMenus?.Add(await SubMenuDAL.GetSubMenuById(message.Entity.Id));
                     break;
                 case EntityMessageType.Changed:
                     var existing = SubMenus.FirstOrDefault(x => x.Equals(message.Entity));
