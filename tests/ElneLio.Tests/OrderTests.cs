@@ -1,5 +1,7 @@
+using System.Globalization;
 using Data.Entities;
 using ElneLio.ViewModels;
+using ElneLio.Wrappers;
 using Xunit;
 
 namespace ElneLio.Tests
@@ -109,6 +111,25 @@ namespace ElneLio.Tests
             Assert.Equal(7, orderAddOn.AddOnId);
             // The receipts print the modifier from the status, before the add-on's own name.
             Assert.Equal(p_Status, orderAddOn.AddOnStatusString);
+        }
+
+        [Fact]
+        public void LoyaltyReply_OnATillWithACommaDecimal_ReadsTheServersDottedAmounts()
+        {
+            CultureInfo l_Culture = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+
+                AzpiralInittxnResponse reply = AzpiralWrapper.Deserialize<AzpiralInittxnResponse>("<Response><PointsBalance>12.5</PointsBalance><LoyaltyDiscount>0.75</LoyaltyDiscount></Response>");
+
+                Assert.Equal(12.5, reply.PointsBalance, 6);
+                Assert.Equal(0.75, reply.LoyaltyDiscount, 6);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = l_Culture;
+            }
         }
     }
 }

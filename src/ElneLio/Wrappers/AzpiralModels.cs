@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml.Serialization;
 
 namespace ElneLio.Wrappers
@@ -88,13 +89,12 @@ namespace ElneLio.Wrappers
         [XmlElement("PointsBalance")]
         public string PointsBalanceNew
         {
-            // The string form uses the current culture. Outside an invariant-style culture a value
-            // such as 1.5 may be written with a comma, and it would then come back as 0 from a
-            // server reply that used a dot.
-            get => PointsBalance.ToString();
+            // The string form uses the invariant culture, so a value such as 1.5 is written and
+            // read with a dot whatever the culture of the till.
+            get => PointsBalance.ToString(CultureInfo.InvariantCulture);
             set
             {
-                double.TryParse(value, out double result);
+                double.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double result);
                 PointsBalance = result;
             }
         }
@@ -105,10 +105,10 @@ namespace ElneLio.Wrappers
         [XmlElement("PointsValue")]
         public string PointsValueNew
         {
-            get => PointsValue.ToString();
+            get => PointsValue.ToString(CultureInfo.InvariantCulture);
             set
             {
-                double.TryParse(value, out double result);
+                double.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double result);
                 PointsValue = result;
             }
         }
@@ -119,10 +119,10 @@ namespace ElneLio.Wrappers
         [XmlElement("SpendBalance")]
         public string SpendBalanceNew
         {
-            get => SpendBalance.ToString();
+            get => SpendBalance.ToString(CultureInfo.InvariantCulture);
             set
             {
-                double.TryParse(value, out double result);
+                double.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double result);
                 SpendBalance = result;
             }
         }
@@ -133,10 +133,10 @@ namespace ElneLio.Wrappers
         [XmlElement("DLOutput")]
         public string DLOutputNew
         {
-            get => DLOutput.ToString();
+            get => DLOutput.ToString(CultureInfo.InvariantCulture);
             set
             {
-                double.TryParse(value, out double result);
+                double.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double result);
                 DLOutput = result;
             }
         }
@@ -165,10 +165,10 @@ namespace ElneLio.Wrappers
         [XmlElement("LoyaltyDiscount")]
         public string LoyaltyDiscountNew
         {
-            get => LoyaltyDiscount.ToString();
+            get => LoyaltyDiscount.ToString(CultureInfo.InvariantCulture);
             set
             {
-                double.TryParse(value, out double result);
+                double.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double result);
                 LoyaltyDiscount = result;
             }
         }
@@ -179,10 +179,10 @@ namespace ElneLio.Wrappers
         [XmlElement("Points")]
         public string PointsNew
         {
-            get => Points.ToString();
+            get => Points.ToString(CultureInfo.InvariantCulture);
             set
             {
-                double.TryParse(value, out double result);
+                double.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double result);
                 Points = result;
             }
         }
