@@ -21,7 +21,7 @@ namespace ElneLio.Wrappers
 
             // The amount goes in minor units: 12.34 becomes 1234. The JSON is built by hand, so
             // the currency setting is inserted without escaping.
-            var content = "{\"transactionType\":\"" + transactiontype + "\",\"amount\":"+ Math.Round(amount * 100, 2) + ",\"currency\":\""+ Data.Entities.GlobalEntities.Setting.PaymentSenseCurrency + "\"}";
+            var content = "{\"transactionType\":\"" + transactiontype + "\",\"amount\":"+ ((long)Math.Round(amount * 100, MidpointRounding.AwayFromZero)).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",\"currency\":\""+ Data.Entities.GlobalEntities.Setting.PaymentSenseCurrency + "\"}";
 
             var data = new StringContent(content);
 
