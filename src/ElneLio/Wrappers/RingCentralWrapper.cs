@@ -30,51 +30,58 @@ namespace ElneLio.Wrappers
         /// </summary>
         private async void InitializeRingCentral()
         {
-            rc = new RestClient("YOUR_CLIENT_ID", "YOUR_CLIENT_SECRET");
-
-            await rc.Authorize("YOUR_JWT_TOKEN");
-
-            rc.Restapi("v1.0").Account("~").Extension("~").Get();
-
-            WebSocketExtension wsExtension = new WebSocketExtension(new WebSocketOptions() { debugMode = true });
-            // Install WebSocket extension to recieve hand-shaked telephony status notifications
-            await rc.InstallExtension(wsExtension);
-            // Subscribe to notifications
-            await wsExtension.Subscribe(new string[] { "/restapi/v1.0/account/" + Data.Entities.GlobalEntities.Setting.RingCentralAccountNo + "/telephony/sessions" }, message =>
+            try
             {
-                var callData = Newtonsoft.Json.JsonConvert.DeserializeObject<RingCentralResponse>(message);
+                rc = new RestClient("YOUR_CLIENT_ID", "YOUR_CLIENT_SECRET");
 
-                // Only call-origin events are handled; other origins are ignored.
-                if (callData.body.origin.type == "Call")
+                await rc.Authorize("YOUR_JWT_TOKEN");
+
+                rc.Restapi("v1.0").Account("~").Extension("~").Get();
+
+                WebSocketExtension wsExtension = new WebSocketExtension(new WebSocketOptions() { debugMode = true });
+                // Install WebSocket extension to recieve hand-shaked telephony status notifications
+                await rc.InstallExtension(wsExtension);
+                // Subscribe to notifications
+                await wsExtension.Subscribe(new string[] { "/restapi/v1.0/account/" + Data.Entities.GlobalEntities.Setting.RingCentralAccountNo + "/telephony/sessions" }, message =>
                 {
-                    // Acts only on the event whose sequence is "3", so each call raises the UI
-                    // message at that step alone and not on every session update.
-                    if(callData.body.sequence == "3")
-                    {
-                        foreach (var item in callData.body.parties)
-                        {
-                            // Every inbound party in that event produces its own CallInfoLog, so
-                            // one event with two inbound parties sends two messages.
-                            if (item.direction == "Inbound")
-                            {
-                                var callInfo = new CallInfoLog
-                                {
-                                    ReceiveTime = DateTime.Now,
-                                    PhoneNumber = item.from.phoneNumber
-                                };
+                    var callData = Newtonsoft.Json.JsonConvert.DeserializeObject<RingCentralResponse>(message);
 
-                                // The WebSocket callback runs off the UI thread, so the message is
-                                // sent through the WPF dispatcher for subscribers that touch UI
-                                // objects.
-                                Application.Current.Dispatcher.Invoke(DispatcherPriority.Background, new Action(() => 
+                    // Only call-origin events are handled; other origins are ignored.
+                    if (callData.body.origin.type == "Call")
+                    {
+                        // Acts only on the event whose sequence is "3", so each call raises the UI
+                        // message at that step alone and not on every session update.
+                        if(callData.body.sequence == "3")
+                        {
+                            foreach (var item in callData.body.parties)
+                            {
+                                // Every inbound party in that event produces its own CallInfoLog, so
+                                // one event with two inbound parties sends two messages.
+                                if (item.direction == "Inbound")
                                 {
-                                    Messenger.Default.Send(new EntityMessage<CallInfoLog>(callInfo, EntityMessageType.CallReceived));
-                                }));
+                                    var callInfo = new CallInfoLog
+                                    {
+                                        ReceiveTime = DateTime.Now,
+                                        PhoneNumber = item.from.phoneNumber
+                                    };
+
+                                    // The WebSocket callback runs off the UI thread, so the message is
+                                    // sent through the WPF dispatcher for subscribers that touch UI
+                                    // objects.
+                                    Application.Current.Dispatcher.Invoke(DispatcherPriority.Background, new Action(() => 
+                                    {
+                                        Messenger.Default.Send(new EntityMessage<CallInfoLog>(callInfo, EntityMessageType.CallReceived));
+                                    }));
+                                }
                             }
                         }
                     }
-                }
-            });
+                });
+            }
+            catch (Exception ex)
+            {
+                GlobalModels.FoundExceptionUI(ex);
+            }
         }
     }
 
