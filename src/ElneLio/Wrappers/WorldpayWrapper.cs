@@ -237,7 +237,7 @@ namespace ElneLio.Wrappers
             // with two decimals. For example 10 gives "01" and "10.00", and -5.5 gives "02" and
             // "5.50". The amount has no thousands separator, which would split the field: 1234.5
             // gives "1234.50". A new GUID is added to every request.
-            SendCommand(CommandClient, "T,," + (worldpayAmount > 0 ? "01" : "02") + ",0000,,,,,,," + (Math.Abs(worldpayAmount)).ToString("F2") + ",,,,,,,,,,,," + Guid.NewGuid().ToString() + ",,,,2,,0,0");
+            SendCommand(CommandClient, "T,," + (worldpayAmount > 0 ? "01" : "02") + ",0000,,,,,,," + (Math.Abs(worldpayAmount)).ToString("F2", System.Globalization.CultureInfo.InvariantCulture) + ",,,,,,,,,,,," + Guid.NewGuid().ToString() + ",,,,2,,0,0");
             // Reset the decline flag for the new transaction; the command client's "7" response
             // sets it again.
             transactionStarted = true;
@@ -365,7 +365,7 @@ namespace ElneLio.Wrappers
             string[] sResponseArray = sResponse.Split(',');
             // Command-port responses are read by field 0 and field 17, so a response is expected
             // to carry at least 18 fields.
-            if (sResponseArray[0] == "0" && !(sResponseArray[17].Contains("Login Successful")))
+            if (sResponseArray[0] == "0" && sResponseArray.Length > 17 && !(sResponseArray[17].Contains("Login Successful")))
             {
                 StopWorldpayTimer();
                 Application.Current.Dispatcher.Invoke(new Func<Task>(async () =>
@@ -382,7 +382,7 @@ namespace ElneLio.Wrappers
                     CardProcessingStatus = "Transaction Declined";
                 }));
             }
-            else if (sResponseArray[0] == "0" && sResponseArray[17].Contains("Login Successful"))
+            else if (sResponseArray[0] == "0" && sResponseArray.Length > 17 && sResponseArray[17].Contains("Login Successful"))
             {
                 // After a successful login, both ports are dropped and reopened. The clients
                 // already exist, so ProcessWorldpayTransaction only reconnects them, status port
@@ -396,7 +396,7 @@ namespace ElneLio.Wrappers
                 Application.Current.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>
                 {
                     // Any other response shows field 17 as the status text.
-                    CardProcessingStatus = sResponseArray[17];
+                    CardProcessingStatus = sResponseArray.Length > 17 ? sResponseArray[17] : CardProcessingStatus;
                 }));
             }
             Application.Current.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>
