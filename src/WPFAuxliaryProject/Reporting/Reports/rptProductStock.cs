@@ -557,7 +557,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
             xrTableCell7.StylePriority.UseFont = false;
             xrTableCell7.StylePriority.UsePadding = false;
             xrTableCell7.StylePriority.UseTextAlignment = false;
-            stockSummary.Running = SummaryRunning.Page;
+            stockSummary.Running = SummaryRunning.Report;
             xrTableCell7.Summary = stockSummary;
             xrTableCell7.Text = "xrTableCell2";
             xrTableCell7.TextAlignment = TextAlignment.MiddleCenter;
@@ -590,7 +590,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
             labelTotalSale.StylePriority.UseFont = false;
             labelTotalSale.StylePriority.UsePadding = false;
             labelTotalSale.StylePriority.UseTextAlignment = false;
-            valueSummary.Running = SummaryRunning.Page;
+            valueSummary.Running = SummaryRunning.Report;
             labelTotalSale.Summary = valueSummary;
             labelTotalSale.Text = "xrTableCell3";
             labelTotalSale.TextAlignment = TextAlignment.MiddleRight;
