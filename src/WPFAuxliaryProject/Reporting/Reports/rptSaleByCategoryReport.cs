@@ -573,7 +573,7 @@ namespace WPFAuxliaryProject.Reporting.Reports {
             //
             xrTableCell7.Borders = BorderSide.Left | BorderSide.Bottom;
             xrTableCell7.ExpressionBindings.AddRange(new ExpressionBinding[] {
-                new ExpressionBinding("BeforePrint", "Text", "sumCount([Quantity])")});
+                new ExpressionBinding("BeforePrint", "Text", "sumSum([Quantity])")});
             xrTableCell7.Font = new Font("Calibri", 9.75F, FontStyle.Bold);
             xrTableCell7.Multiline = true;
             xrTableCell7.Name = "xrTableCell7";
