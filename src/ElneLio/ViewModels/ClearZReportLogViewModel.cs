@@ -100,7 +100,7 @@ namespace ElneLio.ViewModels
         {
             try
             {
-                var findUser = Users.FirstOrDefault(x => x.Password == EnteredPassword);
+                var findUser = Users.FirstOrDefault(x => !string.IsNullOrEmpty(EnteredPassword) && x.Password == EnteredPassword);
                 EnteredPassword = "";
                 if (findUser == null)
                 {

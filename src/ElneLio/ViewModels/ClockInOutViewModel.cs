@@ -194,10 +194,10 @@ namespace ElneLio.ViewModels
         /// </summary>
         private async void VerifyUser()
         {
-            // The entry matches either the password or the card id; a card reader may append a
+            // A non-empty entry matches either the password or the card id; a card reader may append a
             // carriage return, which is stripped before comparing to RfId.
             this.User = GlobalModels.MainViewModel.LoginViewModel.Users
-                .FirstOrDefault(x => x.Password == this.Password || x.RfId == (this.Password ?? "").Replace("\r", ""));
+                .FirstOrDefault(x => (this.Password ?? "").Replace("\r", "") != "" && (x.Password == this.Password || x.RfId == (this.Password ?? "").Replace("\r", "")));
 
             if (User != null)
             {
