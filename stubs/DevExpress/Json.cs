@@ -6,7 +6,7 @@ using System.ComponentModel;
 
 namespace DevExpress.DataAccess.Json
 {
-    public enum JsonNodeType { Object, Array, Property, Value }
+    public enum JsonNodeType { Object, Array, Property }
 
     public class CustomJsonSource
     {
