@@ -1,7 +1,7 @@
 namespace Data.Entities
 {
     /// <summary>
-    /// Stored in Orders.OrderType. The receipts test 2 and 3 for Delivery and Collection.
+    /// Stored in Orders.OrderType. The receipts test for Delivery and Collection.
     /// DineIn is the table (eat-in) order the table plan looks for, so it shares EatIn's value.
     /// All and Undefined are filter values only.
     /// </summary>

@@ -1349,7 +1349,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
             this.xrLabel3.Text = "xrLabel3";
             this.xrLabel3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrLabel3.TextFormatString = "({0})";
-            this.xrLabel3.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.groupHeaderBand1_BeforePrint);
+            this.xrLabel3.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLabel3_BeforePrint);
             // 
             // OrderTakenBy
             // 

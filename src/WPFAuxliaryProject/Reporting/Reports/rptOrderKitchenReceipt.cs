@@ -161,15 +161,15 @@ namespace WPFAuxliaryProject.Reporting.Reports
         {
             int orderType = Convert.ToInt32(GetCurrentColumnValue("OrderType"));
 
-            if (orderType == 2 || orderType == 3)
+            if (orderType == (int)Data.Entities.OrderTypeEnum.Delivery || orderType == (int)Data.Entities.OrderTypeEnum.Collection)
                 lblDeliverOnValue.Visible = true;
         }
 
         /// <summary>
-        /// Wired to the course heading xrLabel3: a course that sets PrintOnKitchenReceipt to false
+        /// A course that sets PrintOnKitchenReceipt to false
         /// prints no heading.
         /// </summary>
-        private void groupHeaderBand1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        private void xrLabel3_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             dynamic course = DetailReport3.GetCurrentColumnValue("Course");
 

@@ -183,9 +183,9 @@ namespace WPFAuxliaryProject.Reporting.Reports
 
         private void lblDeliverOnValue_BeforePrint(object sender, PrintEventArgs e)
         {
-            // A null OrderType converts to 0, which is neither 2 nor 3.
+            // A null OrderType converts to 0, which is neither Delivery nor Collection.
             int orderType = Convert.ToInt32(this.GetCurrentColumnValue("OrderType"));
-            if (orderType == 2 || orderType == 3)
+            if (orderType == (int)Data.Entities.OrderTypeEnum.Delivery || orderType == (int)Data.Entities.OrderTypeEnum.Collection)
             {
                 lblDeliverOnValue.Visible = true;
             }

@@ -191,10 +191,10 @@ namespace WPFAuxliaryProject.Reporting.Reports
 
         private void lblDeliverOnValue_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            // A missing OrderType also converts to 0, which matches neither 2 nor 3.
+            // A missing OrderType also converts to 0, which matches neither Delivery nor Collection.
             int orderType = Convert.ToInt32(GetCurrentColumnValue("OrderType"));
 
-            if (orderType == 2 || orderType == 3)
+            if (orderType == (int)Data.Entities.OrderTypeEnum.Delivery || orderType == (int)Data.Entities.OrderTypeEnum.Collection)
                 lblDeliverOnValue.Visible = true;
         }
 

@@ -852,7 +852,7 @@ namespace WPFAuxliaryProject.Reporting.Reports {
             this.xrLabel2.StylePriority.UseTextAlignment = false;
             this.xrLabel2.Text = "xrLabel2";
             this.xrLabel2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.xrLabel2.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.labelStoreName);
+            this.xrLabel2.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLabel2_BeforePrint);
             // 
             // xrTable2
             // 

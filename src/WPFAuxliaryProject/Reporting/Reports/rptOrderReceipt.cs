@@ -222,7 +222,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
 
         private void pictureBoxStoreLogo_BeforePrint(object sender, PrintEventArgs e)
         {
-            // This uses the same test as labelStoreName with the result inverted. A non-empty
+            // This uses the same test as xrLabel2_BeforePrint with the result inverted. A non-empty
             // StoreLogo shows the logo and cancels the name; otherwise only the name prints.
             if (Parameters["StoreLogo"].Value == null || Parameters["StoreLogo"].Value.ToString() == "")
             {
@@ -230,7 +230,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
             }
         }
 
-        private void labelStoreName(object sender, PrintEventArgs e)
+        private void xrLabel2_BeforePrint(object sender, PrintEventArgs e)
         {
             // A logo that is present replaces the store name, matching
             // pictureBoxStoreLogo_BeforePrint.
@@ -273,7 +273,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
         {
             var vatTotal = 0.0;
 
-            var rvalVatTotal = Double.TryParse(DetailReport2.GetCurrentColumnValue("VatTotal").ToString(), out vatTotal);
+            Double.TryParse(DetailReport2.GetCurrentColumnValue("VatTotal").ToString(), out vatTotal);
 
             if(vatTotal == 0)
             {
@@ -325,7 +325,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
 
             if (obj != null)
             {
-                var rvalServiceCharges = Double.TryParse(obj.ToString(), out serviceCharges);
+                Double.TryParse(obj.ToString(), out serviceCharges);
 
                 if (serviceCharges == 0)
                 {
@@ -346,7 +346,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
 
             if (obj != null)
             {
-                var rvalTip = Double.TryParse(obj.ToString(), out tip);
+                Double.TryParse(obj.ToString(), out tip);
 
                 if (tip == 0)
                 {
@@ -367,7 +367,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
 
             if (obj != null)
             {
-                var rvalChange = Double.TryParse(obj.ToString(), out change);
+                Double.TryParse(obj.ToString(), out change);
 
                 if (change == 0)
                 {
@@ -387,7 +387,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
 
             if (obj != null)
             {
-                var rvalDeliveryCharges = Double.TryParse(obj.ToString(), out deliveryCharges);
+                Double.TryParse(obj.ToString(), out deliveryCharges);
 
                 if (deliveryCharges == 0)
                 {
@@ -412,7 +412,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
         {
             var discount = 0.0;
 
-            var rvalDiscount = Double.TryParse(DetailReport2.GetCurrentColumnValue("Discount").ToString(), out discount);
+            Double.TryParse(DetailReport2.GetCurrentColumnValue("Discount").ToString(), out discount);
 
             if (discount == 0)
             {
@@ -439,12 +439,12 @@ namespace WPFAuxliaryProject.Reporting.Reports
 
         private void lblDeliverOnValue_BeforePrint(object sender, PrintEventArgs e)
         {
-            // Convert.ToInt32 turns null into 0. Only OrderType values 2 and 3 set the label
+            // Convert.ToInt32 turns null into 0. Only OrderType values Delivery and Collection set the label
             // visible. For any other value, the label keeps the visibility set in the designer,
             // because nothing here hides it.
-            var orderTypeString = Convert.ToInt32(this.GetCurrentColumnValue("OrderType"));
+            var orderType = Convert.ToInt32(this.GetCurrentColumnValue("OrderType"));
 
-            if (orderTypeString == 2 || orderTypeString == 3)
+            if (orderType == (int)OrderTypeEnum.Delivery || orderType == (int)OrderTypeEnum.Collection)
             {
                 lblDeliverOnValue.Visible = true;
             }
@@ -454,9 +454,9 @@ namespace WPFAuxliaryProject.Reporting.Reports
         {
             // The label is shown under the same condition as lblDeliverOnValue, so the label and
             // value appear together.
-            var orderTypeString = Convert.ToInt32(this.GetCurrentColumnValue("OrderType"));
+            var orderType = Convert.ToInt32(this.GetCurrentColumnValue("OrderType"));
 
-            if (orderTypeString == 2 || orderTypeString == 3)
+            if (orderType == (int)OrderTypeEnum.Delivery || orderType == (int)OrderTypeEnum.Collection)
             {
                 lblDeliverOnLabel.Visible = true;
             }
@@ -489,7 +489,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
             {
                 var hasSplitter = false;
 
-                var rvalHasSplitter = Boolean.TryParse(DetailReport4.GetCurrentColumnValue("HasSplitter").ToString(), out hasSplitter);
+                Boolean.TryParse(DetailReport4.GetCurrentColumnValue("HasSplitter").ToString(), out hasSplitter);
 
                 SplitterLine.Visible = hasSplitter;
             }

@@ -34,7 +34,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
             panelPicture.Controls.Add(pictureBoxStoreLogo);
             xrLabel2 = Label(new XRLabel(), "xrLabel2", 10F, 85F, 300F, "xrLabel2", "?StoreName", TextAlignment.MiddleCenter);
             xrLabel2.Font = new Font("Calibri", 14F, FontStyle.Bold);
-            xrLabel2.BeforePrint += new PrintEventHandler(labelStoreName);
+            xrLabel2.BeforePrint += new PrintEventHandler(xrLabel2_BeforePrint);
             xrLabel7 = Label(new XRLabel(), "xrLabel7", 10F, 108F, 300F, "xrLabel7", "?Address", TextAlignment.MiddleCenter);
             xrLabel7.Multiline = true;
             xrLabel8 = Label(new XRLabel(), "xrLabel8", 10F, 131F, 300F, "xrLabel8", "?PhoneNumber", TextAlignment.MiddleCenter);

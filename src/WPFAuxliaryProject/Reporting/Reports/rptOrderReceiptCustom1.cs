@@ -219,7 +219,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
         }
 
         /// <summary>
-        /// This and labelStoreName are complementary. A non-empty StoreLogo parameter shows the
+        /// This and xrLabel2_BeforePrint are complementary. A non-empty StoreLogo parameter shows the
         /// picture and cancels the store name. A null or empty one hides the picture and lets the
         /// name print, so exactly one of them appears.
         /// </summary>
@@ -232,7 +232,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
             }
         }
 
-        private void labelStoreName(object sender, PrintEventArgs e)
+        private void xrLabel2_BeforePrint(object sender, PrintEventArgs e)
         {
             if (Parameters["StoreLogo"].Value != null
                 && Parameters["StoreLogo"].Value.ToString() != string.Empty)

@@ -217,7 +217,7 @@ namespace WPFAuxliaryProject.Reporting.Reports {
         /// The store name is cancelled whenever a logo value is set, the reverse of the
         /// pictureBoxStoreLogo rule. Exactly one of the two appears.
         /// </summary>
-        private void labelStoreName(object sender, PrintEventArgs e)
+        private void xrLabel2_BeforePrint(object sender, PrintEventArgs e)
         {
             if (Parameters["StoreLogo"].Value != null && Parameters["StoreLogo"].Value.ToString() != "")
             {
@@ -288,12 +288,12 @@ namespace WPFAuxliaryProject.Reporting.Reports {
         private bool HasServiceCharges()
         {
             var value = DetailReport2.GetCurrentColumnValue("ServiceCharges");
-            double sc = 0;
+            double serviceCharges = 0;
             // Null, unparseable and zero values all return false. Negative amounts still show the
             // line.
-            if(value != null && Double.TryParse(value.ToString(), out sc))
+            if(value != null && Double.TryParse(value.ToString(), out serviceCharges))
             {
-                if(sc == 0)
+                if(serviceCharges == 0)
                 {
                     return false;
                 }
@@ -304,10 +304,10 @@ namespace WPFAuxliaryProject.Reporting.Reports {
         private bool HasTip()
         {
             var value = DetailReport2.GetCurrentColumnValue("Tip");
-            double sc = 0;
-            if (value != null && Double.TryParse(value.ToString(), out sc))
+            double tip = 0;
+            if (value != null && Double.TryParse(value.ToString(), out tip))
             {
-                if (sc == 0)
+                if (tip == 0)
                 {
                     return false;
                 }
@@ -318,10 +318,10 @@ namespace WPFAuxliaryProject.Reporting.Reports {
         private bool HasChange()
         {
             var value = DetailReport2.GetCurrentColumnValue("Change");
-            double sc = 0;
-            if (value != null && Double.TryParse(value.ToString(), out sc))
+            double change = 0;
+            if (value != null && Double.TryParse(value.ToString(), out change))
             {
-                if (sc == 0)
+                if (change == 0)
                 {
                     return false;
                 }
@@ -332,10 +332,10 @@ namespace WPFAuxliaryProject.Reporting.Reports {
         private bool HasDeliveryCharges()
         {
             var value = DetailReport2.GetCurrentColumnValue("DeliveryCharges");
-            double sc = 0;
-            if (value != null && Double.TryParse(value.ToString(), out sc))
+            double deliveryCharges = 0;
+            if (value != null && Double.TryParse(value.ToString(), out deliveryCharges))
             {
-                if (sc == 0)
+                if (deliveryCharges == 0)
                 {
                     return false;
                 }
@@ -384,9 +384,9 @@ namespace WPFAuxliaryProject.Reporting.Reports {
             // Convert.ToInt32 returns 0 for null, and 0 leaves the label untouched.
             int orderType = Convert.ToInt32(GetCurrentColumnValue("OrderType"));
 
-            // The label is only ever made visible here, for OrderType 2 or 3. For other values it
+            // The label is only ever made visible here, for OrderType Delivery or Collection. For other values it
             // keeps the visibility it already has.
-            if (orderType == 2 || orderType == 3)
+            if (orderType == (int)OrderTypeEnum.Delivery || orderType == (int)OrderTypeEnum.Collection)
             {
                 lblDeliverOnValue.Visible = true;
             }
@@ -396,7 +396,7 @@ namespace WPFAuxliaryProject.Reporting.Reports {
         {
             int orderType = Convert.ToInt32(GetCurrentColumnValue("OrderType"));
 
-            if (orderType == 2 || orderType == 3)
+            if (orderType == (int)OrderTypeEnum.Delivery || orderType == (int)OrderTypeEnum.Collection)
             {
                 lblDeliverOnLabel.Visible = true;
             }
