@@ -20,7 +20,7 @@ namespace Framework4
         /// </summary>
         public string ReturnText { get; set; }
 
-        private void txtOk_Click(object sender, RoutedEventArgs e)
+        private void btnOk_Click(object sender, RoutedEventArgs e)
         {
             ReturnText = txtInput.Text.Trim();
             this.Close();
