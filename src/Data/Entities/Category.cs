@@ -50,7 +50,7 @@ namespace Data.Entities
         public ProductImage ProductSelfCheckoutImage { get; set; }
         public ObservableCollection<OrderOption> CategoryOptions { get; set; } = new ObservableCollection<OrderOption>();
 
-        #region Column the 2025 snapshot lacks (CategoryDAL filters on it)
+        #region Column added by migration ColumnsReadByCodeAdded (CategoryDAL filters on it)
         public bool IsActive { get; set; }
         #endregion
 

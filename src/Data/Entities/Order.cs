@@ -84,7 +84,7 @@ namespace Data.Entities
         public TrulyObservableCollection<OrderPayment> OrderPayments { get; set; } = new TrulyObservableCollection<OrderPayment>();
         public TrulyObservableCollection<OrderTable> OrderTables { get; set; } = new TrulyObservableCollection<OrderTable>();
 
-        #region Columns the 2025 snapshot lacks (ReportingDAL.GetOrdersRaw selects them; the sync and remote-print queries filter on IsSyncd and IsRemotePrint)
+        #region Columns added by migration ColumnsReadByCodeAdded (ReportingDAL.GetOrdersRaw selects them; the sync and remote-print queries filter on IsSyncd and IsRemotePrint)
         public string TeyaRefundStatus { get; set; }
         public bool IsRemotePrint { get; set; }
         public bool IsRemoteOrderPrint { get; set; }

@@ -12,7 +12,7 @@ namespace Data.Entities
         public double ServiceCharges { get; set; }
         public int TotalNumberOfPeople { get; set; }
 
-        #region Column the 2025 snapshot lacks (stored by the Z report, read back for its print)
+        #region Column added by migration ColumnsReadByCodeAdded (stored by the Z report, read back for its print)
         public double TotalDiscounts { get; set; }
         #endregion
     }
