@@ -274,9 +274,8 @@ namespace ElneLio.ViewModels
                     }
                 }
                 //We Load Order types
-                var ot2 = OrderType.OrderTypeList;
                 OrderTypes = new ObservableCollection<OrderTypeExtension>();
-                foreach (OrderTypeEnum item in ot2)
+                foreach (OrderTypeEnum item in OrderType.OrderTypeList)
                 {
                     // All is a filter value and not a real order type, so it gets no checkbox.
                     if (item != OrderTypeEnum.All)
@@ -337,7 +336,7 @@ namespace ElneLio.ViewModels
         {
             try
             {
-                var z = await ZReportLogDAL.GetLastZReportLog();
+                await ZReportLogDAL.GetLastZReportLog();
                 var result = await OrderDAL.GetMinimalOrderDetailsAsync(DateTime.Now.AddDays(-1), DateTime.Now, p_OrderPrepareStatus: OrderPrepareStatus.Preparing, p_WithDetails: true);
                 result = result.OrderBy(x => x.DailyUniqueId).ToList();
                 // When the setting is on, the screen starts empty on each poll. Otherwise orders
@@ -378,22 +377,19 @@ namespace ElneLio.ViewModels
                 foreach (Order order in result.OrderBy(x => x.DailyUniqueId))
                 {
                     // Remove relies on Order equality so that a fresh instance from this poll
-                    // replaces the one already shown. The index is read but not used, so the
-                    // replaced order goes to the end of the list.
-                    int localindex = PreparingOrders.IndexOf(order);
+                    // replaces the one already shown. The replaced order goes to the end of the list.
                     PreparingOrders.Remove(order);
-                    bool OrderIsComplete = false;
+                    bool HasUnpreparedDetail = false;
                     foreach (OrderDetailGroup detgroup in order.OrderDetailGroups)//Here we repopulate collection, maybe OrderDetail has been prepared on this ViewModel
                     {
-                        // Despite its name, the flag is true while an order still has a visible,
-                        // unprepared detail. Only those orders are shown again.
+                        // Only orders that still have a visible, unprepared detail are shown again.
                         if (detgroup.OrderDetails.Any(x => x.IsVisibleOnKitchen && !x.IsPrepared))
                         {
-                            OrderIsComplete = true;
+                            HasUnpreparedDetail = true;
                             break;
                         }
                     }
-                    if (OrderIsComplete)
+                    if (HasUnpreparedDetail)
                     {
                         // At most 40 orders are shown at once. Further orders are queued.
                         if (PreparingOrders.Count < 40)

@@ -250,8 +250,7 @@ namespace ElneLio.ViewModels
                 {
                     return;
                 }
-                string ss = p.ToString();
-                switch (ss)
+                switch (p.ToString())
                 {
                     case "1":
                         this.Login_KeyDown(Key.D1);

@@ -79,7 +79,7 @@ namespace ElneLio.ViewModels
                 {
                     // A failed cast here only sends the call to base.Equals; the cast is done
                     // again below once it is known to work.
-                    OrderTypeEnum temp = (OrderTypeEnum)obj;
+                    _ = (OrderTypeEnum)obj;
                 }
                 catch
                 {
@@ -152,8 +152,7 @@ namespace ElneLio.ViewModels
         {
             try
             {
-                List<Category> temp = await CategoryDAL.GetCategorys();
-                Categorys = temp.ToObservableCollection();
+                Categorys = (await CategoryDAL.GetCategorys()).ToObservableCollection();
 
                 //Get the saved kitchen category selection.
                 List<Category> DispatchCategorys = JsonConvert.DeserializeObject<List<Category>>(GlobalModels.ReadRegistryPropertyValue("KitchenCategorys"));

@@ -75,7 +75,7 @@ namespace ElneLio.ViewModels
             }
             try
             {
-                var id = (OrderTypeEnum)obj;
+                _ = (OrderTypeEnum)obj;
             }
             catch
             {

@@ -4,7 +4,6 @@ using ElneLio.MVVM;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
-using cls = Data.Entities.GlobalEntities;
 
 namespace ElneLio.ViewModels
 {
@@ -322,7 +321,7 @@ namespace ElneLio.ViewModels
                     // The event is raised only after all three dimensions are stored, so
                     // subscribers read the resized width and heights. Moving this call above the
                     // assignments would hand them stale sizes.
-                    CategoryTileSizeOn_Changed();
+                    RaiseCategoryTileSizeOnChanged();
                     // CategoryTileFont has no field or setter and is derived from
                     // CategoryTileWidth. Its notification is therefore raised here, after the
                     // width has changed. Assigning CategoryTileWidth directly does not raise it,
@@ -360,12 +359,12 @@ namespace ElneLio.ViewModels
         /// This fires once per actual change of CategoryTileSize, after the tile width and heights
         /// have been recomputed. It does not fire when the same size is set again.
         /// </summary>
-        public event cls.MyEventHandler CategoryTileSizeOnChanged;
+        public event GlobalEntities.MyEventHandler CategoryTileSizeOnChanged;
         /// <summary>
         /// This raises CategoryTileSizeOnChanged with no arguments. When nothing is subscribed, the
         /// call does nothing. Only the CategoryTileSize setter calls it.
         /// </summary>
-        private void CategoryTileSizeOn_Changed()
+        private void RaiseCategoryTileSizeOnChanged()
         {
             if (CategoryTileSizeOnChanged != null)
             {

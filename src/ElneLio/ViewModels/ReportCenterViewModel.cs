@@ -456,13 +456,13 @@ namespace ElneLio.ViewModels
                 // Report types that need a super category or date range only open the matching
                 // selector here. ExecuteGenerateReportCommand later builds them from
                 // SelectedReportType.
-                if ((bool)_ReportType.HadSuperCategoryList)
+                if (_ReportType.HadSuperCategoryList)
                 {
                     SelectedReportType = _ReportType;
                     IsSuperCategorySelectorVisible = true;
                     return;
                 }
-                else if ((bool)_ReportType.HadDateRange)
+                else if (_ReportType.HadDateRange)
                 {
                     SelectedReportType = _ReportType;
                     IsDateSelectorVisible = true;
@@ -534,7 +534,7 @@ namespace ElneLio.ViewModels
                                 var _OrderList = await ElneLio.EntityFramwork.ReportingDAL.GetOrdersWithDetails(fromDate, toDate);
                                 // The previous Z log's Id is passed to the inventory service, or 0
                                 // when this is the first Z.
-                                var _Result = await MarketmanWrapper.CreateSalePeriodContainer(_OrderList, fromDate, toDate, lastZReportLog == null ? 0 : lastZReportLog.Id);
+                                await MarketmanWrapper.CreateSalePeriodContainer(_OrderList, fromDate, toDate, lastZReportLog == null ? 0 : lastZReportLog.Id);
                             }
 
                             GlobalModels.MainViewModel.SyncWebOrders();
@@ -636,7 +636,7 @@ namespace ElneLio.ViewModels
                 var _Window = new ClearZReportLogsView();
                 // When the clear-logs window closes, the Z log list is reloaded so that deletions
                 // appear.
-                _Window.Closed += dsf;
+                _Window.Closed += ClearZReportLogsWindow_Closed;
                 _Window.Show();
             }
             catch (Exception ex)
@@ -644,7 +644,7 @@ namespace ElneLio.ViewModels
                 GlobalModels.FoundExceptionUI(ex);
             }
         }
-        private async void dsf(object sender, EventArgs e)
+        private async void ClearZReportLogsWindow_Closed(object sender, EventArgs e)
         {
             await LoadZReportLogs();
         }
@@ -997,7 +997,7 @@ namespace ElneLio.ViewModels
 
             // Single quotes in the value are doubled so that names with an apostrophe stay inside
             // the criteria string literal.
-            filter = FilterString(p_Column + @"='" + p_Value.ToString().Replace("'", "''") + @"'");
+            filter = FilterString(p_Column + @"='" + p_Value.Replace("'", "''") + @"'");
 
             // The same filter goes to the report and to each detail band, so the master and detail
             // rows stay consistent.
