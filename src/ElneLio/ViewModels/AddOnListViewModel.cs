@@ -545,8 +545,8 @@ namespace ElneLio.ViewModels
                 AddOn addOnToCopyToNew = AddOnViewModel.AddOn;
                 // The category is fetched again by Id and attached to the new add-on; the
                 // empty-list branch below reads its CategoryOptions from this fetched copy.
-                Category caetory = await CategoryDAL.GetCategoryById(SelectedCategory.Id);
-                addOnToCopyToNew.Category = caetory;
+                Category category = await CategoryDAL.GetCategoryById(SelectedCategory.Id);
+                addOnToCopyToNew.Category = category;
 
                 // If the list of add ons has items
                 if (AddOns.Any())

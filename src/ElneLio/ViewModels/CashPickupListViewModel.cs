@@ -164,19 +164,19 @@ namespace ElneLio.ViewModels
                 case EntityMessageType.Changed:
                     // Changed keeps the row's position: the old item is removed and the new one is
                     // inserted at the same index. A message that matches nothing is ignored.
-                    CashPickup SelectedCashPickup1 = CashPickups.FirstOrDefault(x => x.Equals(message.Entity));
-                    if (SelectedCashPickup1 != null)
+                    CashPickup changedCashPickup = CashPickups.FirstOrDefault(x => x.Equals(message.Entity));
+                    if (changedCashPickup != null)
                     {
-                        int indexOfUpdatedCashPickup = CashPickups.IndexOf(SelectedCashPickup1);
-                        CashPickups.Remove(SelectedCashPickup1);
+                        int indexOfUpdatedCashPickup = CashPickups.IndexOf(changedCashPickup);
+                        CashPickups.Remove(changedCashPickup);
                         CashPickups.Insert(indexOfUpdatedCashPickup, message.Entity);
                     }
                     break;
                 case EntityMessageType.Deleted:
                     {
-                        CashPickup SelectedCashPickup2 = CashPickups.FirstOrDefault(x => x.Equals(message.Entity));
-                        if (SelectedCashPickup2 != null)
-                            CashPickups.Remove(SelectedCashPickup2);
+                        CashPickup deletedCashPickup = CashPickups.FirstOrDefault(x => x.Equals(message.Entity));
+                        if (deletedCashPickup != null)
+                            CashPickups.Remove(deletedCashPickup);
                     }
                     break;
             }

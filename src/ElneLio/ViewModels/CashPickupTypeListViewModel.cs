@@ -134,19 +134,19 @@ namespace ElneLio.ViewModels
                     CashPickupTypes.Add(message.Entity);
                     break;
                 case EntityMessageType.Changed:
-                    CashPickupType SelectedCashPickupType1 = CashPickupTypes.FirstOrDefault(x => x.Equals(message.Entity));
-                    if (SelectedCashPickupType1 != null)
+                    CashPickupType changedCashPickupType = CashPickupTypes.FirstOrDefault(x => x.Equals(message.Entity));
+                    if (changedCashPickupType != null)
                     {
-                        int indexOfUpdatedCashPickupType = CashPickupTypes.IndexOf(SelectedCashPickupType1);
-                        CashPickupTypes.Remove(SelectedCashPickupType1);
+                        int indexOfUpdatedCashPickupType = CashPickupTypes.IndexOf(changedCashPickupType);
+                        CashPickupTypes.Remove(changedCashPickupType);
                         CashPickupTypes.Insert(indexOfUpdatedCashPickupType, message.Entity);
                     }
                     break;
                 case EntityMessageType.Deleted:
                     {
-                        CashPickupType SelectedCashPickupType2 = CashPickupTypes.FirstOrDefault(x => x.Equals(message.Entity));
-                        if (SelectedCashPickupType2 != null)
-                            CashPickupTypes.Remove(SelectedCashPickupType2);
+                        CashPickupType deletedCashPickupType = CashPickupTypes.FirstOrDefault(x => x.Equals(message.Entity));
+                        if (deletedCashPickupType != null)
+                            CashPickupTypes.Remove(deletedCashPickupType);
                     }
                     break;
             }

@@ -296,26 +296,26 @@ namespace ElneLio.ViewModels
                 case EntityMessageType.Changed:
                     // Matching relies on Category.Equals, so an edited copy must compare equal to
                     // the listed instance for it to be found.
-                    var fiuds = Categorys.FirstOrDefault(x => x.Equals(message.Entity));
+                    var changedCategory = Categorys.FirstOrDefault(x => x.Equals(message.Entity));
 
                     // Changes to categories not in the list are ignored, so no new row is added.
-                    if (fiuds != null)
+                    if (changedCategory != null)
                     {
-                        int index = Categorys.IndexOf(fiuds);
+                        int index = Categorys.IndexOf(changedCategory);
                         // Remove followed by Insert at the same index keeps the row's position
                         // while swapping in the new instance. If the removed item was selected,
                         // the selection can be cleared.
-                        Categorys.Remove(fiuds);
+                        Categorys.Remove(changedCategory);
                         Categorys.Insert(index, message.Entity);
                     }
 
                     break;
 
                 case EntityMessageType.Deleted:
-                    var fiud = Categorys.FirstOrDefault(x => x.Equals(message.Entity));
-                    if (fiud != null)
+                    var deletedCategory = Categorys.FirstOrDefault(x => x.Equals(message.Entity));
+                    if (deletedCategory != null)
                     {
-                        Categorys.Remove(fiud);
+                        Categorys.Remove(deletedCategory);
                     }
 
                     break;

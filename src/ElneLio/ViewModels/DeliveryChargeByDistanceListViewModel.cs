@@ -229,13 +229,13 @@ namespace ElneLio.ViewModels
             try
             {
                 // The row to delete comes from the command parameter, not the
-                // SelectedDeliveryChargeByDistance property, which this local variable hides. A
-                // parameter that is not a DeliveryChargeByDistance becomes null here.
-                var SelectedDeliveryChargeByDistance = p as DeliveryChargeByDistance;
+                // SelectedDeliveryChargeByDistance property. A parameter that is not a
+                // DeliveryChargeByDistance becomes null here.
+                var l_DeliveryChargeByDistance = p as DeliveryChargeByDistance;
                 // There is no confirmation step. The row is removed from the list only after the
                 // delete completes without throwing.
-                await DeliveryChargeByDistanceDAL.Delete(SelectedDeliveryChargeByDistance);
-                DeliveryChargeByDistances.Remove(SelectedDeliveryChargeByDistance);
+                await DeliveryChargeByDistanceDAL.Delete(l_DeliveryChargeByDistance);
+                DeliveryChargeByDistances.Remove(l_DeliveryChargeByDistance);
 
             }
             catch (Exception ex)

@@ -184,12 +184,12 @@ namespace ElneLio.ViewModels
         {
             try
             {
-                var Products = await ProductDAL.GetProducts(p_CategoryId: p_CategoryId, p_IsActive: null);
-                this.Products = Products.ToObservableCollection();
+                var l_Products = await ProductDAL.GetProducts(p_CategoryId: p_CategoryId, p_IsActive: null);
+                this.Products = l_Products.ToObservableCollection();
 
-                if (Products.Any())
+                if (l_Products.Any())
                 {
-                    SelectedProduct = Products.FirstOrDefault();
+                    SelectedProduct = l_Products.FirstOrDefault();
                 }
             }
             catch (Exception ex)
@@ -638,17 +638,17 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-                    // Insert in the ObserableCollection instead of collection
+                    // Insert in the ObservableCollection instead of collection
                     Products?.Add(message.Entity);
                     break;
                 case EntityMessageType.Changed:
                     if (Products != null)
                     {
-                        Product addProduct = Products.FirstOrDefault(x => x.Equals(message.Entity));
-                        if (addProduct != null)
+                        Product changedProduct = Products.FirstOrDefault(x => x.Equals(message.Entity));
+                        if (changedProduct != null)
                         {
-                            int tmpIndex = Products.IndexOf(addProduct);
-                            Products.Remove(addProduct);
+                            int tmpIndex = Products.IndexOf(changedProduct);
+                            Products.Remove(changedProduct);
                             Products.Insert(tmpIndex, message.Entity);
                         }
                     }
@@ -673,7 +673,7 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-                    // Insert in the ObserableCollection instead of collection
+                    // Insert in the ObservableCollection instead of collection
                     if (Categorys != null && message.Entity.ShowOnPurchase)
                     {
                         Categorys.Add(message.Entity);

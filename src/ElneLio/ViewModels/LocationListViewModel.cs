@@ -260,20 +260,20 @@ namespace ElneLio.ViewModels
                 case EntityMessageType.Changed:
                     // Matches by Location.Equals and replaces the entry at the same index, so the
                     // row keeps its place. An entity that is not in the list is ignored.
-                    Location x = Locations.FirstOrDefault(x => x.Equals(message.Entity));
-                    if (x != null)
+                    Location changedLocation = Locations.FirstOrDefault(x => x.Equals(message.Entity));
+                    if (changedLocation != null)
                     {
-                        int index = Locations.IndexOf(x);
-                        Locations.Remove(x);
+                        int index = Locations.IndexOf(changedLocation);
+                        Locations.Remove(changedLocation);
                         Locations.Insert(index, message.Entity);
                     }
                     break;
                 case EntityMessageType.Deleted:
                     // Deleting a location that is already gone from the list does nothing.
-                    Location y = Locations.FirstOrDefault(x => x.Equals(message.Entity));
-                    if (y != null)
+                    Location deletedLocation = Locations.FirstOrDefault(x => x.Equals(message.Entity));
+                    if (deletedLocation != null)
                     {
-                        Locations.Remove(y);
+                        Locations.Remove(deletedLocation);
                     }
                     break;
             }

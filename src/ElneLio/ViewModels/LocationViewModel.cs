@@ -75,8 +75,8 @@ namespace ElneLio.ViewModels
             {
                 if (Location.Id == 0)
                 {
-                    Location og = await LocationDAL.Insert(Location);
-                    if (og == null)
+                    Location savedLocation = await LocationDAL.Insert(Location);
+                    if (savedLocation == null)
                     {
                         return;
                     }
@@ -84,8 +84,8 @@ namespace ElneLio.ViewModels
                 }
                 else
                 {
-                    Location og = await LocationDAL.Update(Location);
-                    if (og == null)
+                    Location savedLocation = await LocationDAL.Update(Location);
+                    if (savedLocation == null)
                     {
                         return;
                     }

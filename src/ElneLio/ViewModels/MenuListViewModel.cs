@@ -278,13 +278,13 @@ namespace ElneLio.ViewModels
 
                 case EntityMessageType.Changed:
                     {
-                        var origEnitty = Menus.FirstOrDefault(x => x.Equals(message.Entity));
-                        if (origEnitty != null)
+                        var originalEntity = Menus.FirstOrDefault(x => x.Equals(message.Entity));
+                        if (originalEntity != null)
                         {
                             // Keeps the entry's position: the old item is removed and the new one
                             // inserted at the same index, e.g. index 2 of 5 stays at 2.
-                            int Index = Menus.IndexOf(origEnitty);
-                            Menus.Remove(origEnitty);
+                            int Index = Menus.IndexOf(originalEntity);
+                            Menus.Remove(originalEntity);
                             Menus.Insert(Index, message.Entity);
                         }
                     }
@@ -292,11 +292,11 @@ namespace ElneLio.ViewModels
 
                 case EntityMessageType.Deleted:
                     {
-                        var origEnitty = Menus.FirstOrDefault(x => x.Equals(message.Entity));
+                        var originalEntity = Menus.FirstOrDefault(x => x.Equals(message.Entity));
                         // An entity not in the list is ignored, so a repeated Deleted message does
                         // nothing.
-                        if (origEnitty != null)
-                            Menus.Remove(origEnitty);
+                        if (originalEntity != null)
+                            Menus.Remove(originalEntity);
                     }
                     break;
             }

@@ -274,13 +274,13 @@ namespace ElneLio.ViewModels
 
                 case EntityMessageType.Changed:
                     {
-                        var origEnitty = MenuSchedules.FirstOrDefault(x => x.Equals(message.Entity));
-                        if (origEnitty != null)
+                        var originalEntity = MenuSchedules.FirstOrDefault(x => x.Equals(message.Entity));
+                        if (originalEntity != null)
                         {
                             // Removing and reinserting at the same index keeps the row's position
                             // in the list.
-                            int Index = MenuSchedules.IndexOf(origEnitty);
-                            MenuSchedules.Remove(origEnitty);
+                            int Index = MenuSchedules.IndexOf(originalEntity);
+                            MenuSchedules.Remove(originalEntity);
                             MenuSchedules.Insert(Index, message.Entity);
                         }
                     }
@@ -288,10 +288,10 @@ namespace ElneLio.ViewModels
 
                 case EntityMessageType.Deleted:
                     {
-                        var origEnitty = MenuSchedules.FirstOrDefault(x => x.Equals(message.Entity));
+                        var originalEntity = MenuSchedules.FirstOrDefault(x => x.Equals(message.Entity));
                         // Unknown entities are ignored, making repeated Deleted messages harmless.
-                        if (origEnitty != null)
-                            MenuSchedules.Remove(origEnitty);
+                        if (originalEntity != null)
+                            MenuSchedules.Remove(originalEntity);
                     }
                     break;
             }

@@ -32,7 +32,7 @@ namespace ElneLio.ViewModels
             }
         }
 
-        DispatcherTimer dateTimer = new DispatcherTimer(DispatcherPriority.Render);
+        DispatcherTimer refreshTimer = new DispatcherTimer(DispatcherPriority.Render);
 
         ObservableCollection<Order> _PreparingOrders;
 
@@ -59,9 +59,9 @@ namespace ElneLio.ViewModels
                 LoadList();
                 // Refreshes every 30 seconds; each tick starts a new worker even if the previous
                 // one is still running.
-                dateTimer.Interval = new TimeSpan(0, 0, 0, 30);
-                dateTimer.Tick += date_Elapsed;
-                dateTimer.Start();
+                refreshTimer.Interval = new TimeSpan(0, 0, 0, 30);
+                refreshTimer.Tick += RefreshTimer_Elapsed;
+                refreshTimer.Start();
             }
             catch (Exception ex)
             {
@@ -69,7 +69,7 @@ namespace ElneLio.ViewModels
             }
         }
 
-        private void date_Elapsed(object sender, EventArgs e)
+        private void RefreshTimer_Elapsed(object sender, EventArgs e)
         {
             LoadList();
         }
@@ -142,7 +142,7 @@ namespace ElneLio.ViewModels
             {
                 // Closing is signalled through the CloseDialog property rather than by touching
                 // the window.
-                dateTimer.Stop();
+                refreshTimer.Stop();
                 CloseDialog = true;
             }
             catch (Exception ex)

@@ -471,10 +471,10 @@ namespace ElneLio.ViewModels
 
                 case EntityMessageType.Deleted:
                     {
-                        var l_EmployeeLookup = Products.FirstOrDefault(x => x.Equals(message.Entity));
-                        if (l_EmployeeLookup != null)
+                        var l_DeletedProduct = Products.FirstOrDefault(x => x.Equals(message.Entity));
+                        if (l_DeletedProduct != null)
                         {
-                            Products.Remove(l_EmployeeLookup);
+                            Products.Remove(l_DeletedProduct);
                         }
                         break;
                     }

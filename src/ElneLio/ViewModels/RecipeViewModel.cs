@@ -232,8 +232,8 @@ namespace ElneLio.ViewModels
             {
                 // If the parameter is not a RecipeDetail, the cast gives null and Remove simply
                 // finds nothing to remove.
-                RecipeDetail RecipeDetail = p as RecipeDetail;
-                Recipe.RecipeDetails.Remove(RecipeDetail);
+                RecipeDetail l_RecipeDetail = p as RecipeDetail;
+                Recipe.RecipeDetails.Remove(l_RecipeDetail);
             }
             catch (Exception ex)
             { GlobalModels.FoundExceptionUI(ex); }

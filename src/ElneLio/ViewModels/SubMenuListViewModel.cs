@@ -926,10 +926,10 @@ namespace ElneLio.ViewModels {
                     }
                     break;
                 case EntityMessageType.Deleted:
-                    var de = SubMenus.FirstOrDefault(x => x.Equals(message.Entity));
-                    if (de != null)
+                    var deletedSubMenu = SubMenus.FirstOrDefault(x => x.Equals(message.Entity));
+                    if (deletedSubMenu != null)
                     {
-                        SubMenus.Remove(de);
+                        SubMenus.Remove(deletedSubMenu);
                     }
                     break;
                 default:
@@ -960,10 +960,10 @@ namespace ElneLio.ViewModels {
                     }
                     break;
                 case EntityMessageType.Deleted:
-                    var de = Categorys.FirstOrDefault(x => x.Equals(message.Entity));
-                    if (de != null)
+                    var deletedCategory = Categorys.FirstOrDefault(x => x.Equals(message.Entity));
+                    if (deletedCategory != null)
                     {
-                        Categorys.Remove(de);
+                        Categorys.Remove(deletedCategory);
                     }
                     break;
                 default:

@@ -39,7 +39,7 @@ namespace ElneLio.ViewModels
 		{
 			try
 			{
-				//Register the Messege Service
+				//Register with the Messenger
 				Messenger.Default.Register<EntityMessage<Data.Entities.Table>>(this, OnMessage);
 				Messenger.Default.Register<EntityMessage<Data.Entities.Location>>(this, OnMessage);
 

@@ -34,7 +34,7 @@ namespace ElneLio.ViewModels
 		{
 			try
 			{
-				//Register the Messege Service
+				//Register with the Messenger
 				Messenger.Default.Register<EntityMessage<Data.Entities.UpsellProduct>>(this, OnMessage);
 
 				LoadList();

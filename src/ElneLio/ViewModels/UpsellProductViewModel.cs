@@ -138,14 +138,14 @@ namespace ElneLio.ViewModels
                 // closes.
                 ProductsSelectionViewModel productsSelectionViewModel = new ProductsSelectionViewModel(true);
 
-                Views.ProductSelectionView p_SelectionView = new Views.ProductSelectionView
+                Views.ProductSelectionView l_SelectionView = new Views.ProductSelectionView
                 {
                     DataContext = productsSelectionViewModel
                 };
 
                 // ShowDialog blocks until the picker closes, so IsSelected is final when checked
                 // below.
-                p_SelectionView.ShowDialog();
+                l_SelectionView.ShowDialog();
 
                 //Set Record
                 if (productsSelectionViewModel.IsSelected)

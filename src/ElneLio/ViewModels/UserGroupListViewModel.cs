@@ -243,11 +243,11 @@ namespace ElneLio.ViewModels
                 // Changed swaps the new entity in at the same index, so the row keeps its place. A
                 // group that is not in the list is ignored.
                 case EntityMessageType.Changed:
-                    var type = UserGroups.FirstOrDefault(x => x.Equals(message.Entity));
-                    if (type is not null)
+                    var editedUserGroup = UserGroups.FirstOrDefault(x => x.Equals(message.Entity));
+                    if (editedUserGroup is not null)
                     {
-                        var index = UserGroups.IndexOf(type);
-                        UserGroups.Remove(type);
+                        var index = UserGroups.IndexOf(editedUserGroup);
+                        UserGroups.Remove(editedUserGroup);
                         UserGroups.Insert(index, message.Entity);
                     }
                     break;

@@ -103,10 +103,10 @@ namespace ElneLio.ViewModels
                 // An Id of zero marks a group that has not been saved yet.
                 if (UserGroup.Id == 0)
                 {
-                    var addType = await UserGroupDAL.Insert(UserGroup);
+                    var savedUserGroup = await UserGroupDAL.Insert(UserGroup);
                     // A null result means nothing was saved. In that case no message is sent and
                     // the editor stays open.
-                    if (addType == null)
+                    if (savedUserGroup == null)
                     {
 
                         return;
@@ -115,8 +115,8 @@ namespace ElneLio.ViewModels
                 }
                 else
                 {
-                    var addType = await UserGroupDAL.Update(UserGroup);
-                    if (addType == null)
+                    var savedUserGroup = await UserGroupDAL.Update(UserGroup);
+                    if (savedUserGroup == null)
                     {
                         return;
                     }

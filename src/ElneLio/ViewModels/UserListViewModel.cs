@@ -230,11 +230,11 @@ namespace ElneLio.ViewModels
                     Users.Add(message.Entity);
                     break;
                 case EntityMessageType.Changed:
-                    var type = Users.FirstOrDefault(x => x.Equals(message.Entity));
-                    if (type is not null)
+                    var editedUser = Users.FirstOrDefault(x => x.Equals(message.Entity));
+                    if (editedUser is not null)
                     {
-                        var index = Users.IndexOf(type);
-                        Users.Remove(type);
+                        var index = Users.IndexOf(editedUser);
+                        Users.Remove(editedUser);
                         Users.Insert(index, message.Entity);
                     }
                     break;

@@ -143,10 +143,10 @@ namespace ElneLio.ViewModels
                 }
                 if (User.Id == 0)
                 {
-                    var addType = await UserDAL.Insert(User);
+                    var savedUser = await UserDAL.Insert(User);
                     // A null result means the insert failed. No message is sent and the editor
                     // stays open.
-                    if (addType == null)
+                    if (savedUser == null)
                     {
                         return;
                     }
@@ -154,8 +154,8 @@ namespace ElneLio.ViewModels
                 }
                 else
                 {
-                    var addType = await UserDAL.Update(User);
-                    if (addType == null)
+                    var savedUser = await UserDAL.Update(User);
+                    if (savedUser == null)
                     {
                         return;
                     }
