@@ -268,7 +268,7 @@ namespace ElneLio.EntityFramwork
                             {
                                 SetProductStock(
                                     dataContext,
-                                    Convert.ToInt32(detail.Product.Id),
+                                    detail.Product.Id,
                                     detail.Quantity * detail.Multiplier,
                                     detail.Price);
                             }

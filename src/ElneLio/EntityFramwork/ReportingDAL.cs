@@ -617,7 +617,7 @@ namespace ElneLio.EntityFramwork
                     Driver = !string.IsNullOrEmpty(dto.DriverName) ? new Driver { Id = dto.DriverId ?? 0, Name = dto.DriverName } : null,
                     User = !string.IsNullOrEmpty(dto.UserName) ? new User { Id = dto.UserId ?? 0, Name = dto.UserName } : null
                 };
-                ((Common.MVVM.BindableModel)order).IsDeleted = dto.IsDeleted;
+                order.IsDeleted = dto.IsDeleted;
 
                 // Convert order details
                 var orderDetailGroups = new TrulyObservableCollection<OrderDetailGroup>();

@@ -25,7 +25,7 @@ namespace ElneLio.EntityFramwork
 
                     if (p_WithDetails)
                     {
-                        queryable = (IQueryable<SubMenu>)queryable.Include(x => x.SubMenuOptions)
+                        queryable = queryable.Include(x => x.SubMenuOptions)
                         .Include(x => x.SubMenuDetails).ThenInclude(x => x.Product)
                         .Include(x => x.SubMenuAddOns).ThenInclude(x => x.AddOn);
                     }
@@ -33,9 +33,9 @@ namespace ElneLio.EntityFramwork
                     // -1 means "no filter"; a null argument is not -1 and filters on Id == null,
                     // which matches nothing.
                     if (p_CategoryId != -1)
-                        queryable = (IQueryable<SubMenu>)queryable.Where(x => x.Category.Id == p_CategoryId);
+                        queryable = queryable.Where(x => x.Category.Id == p_CategoryId);
                     if (p_ProductId != -1)
-                        queryable = (IQueryable<SubMenu>)queryable.Where(x => x.Product.Id == p_ProductId);
+                        queryable = queryable.Where(x => x.Product.Id == p_ProductId);
 
                     var res = await queryable.ToListAsync();
                     foreach (SubMenu subMenu in res)

@@ -83,8 +83,7 @@ namespace ElneLio.Wrappers
                     ShopId = GlobalEntities.Setting.AzpiralShopId,
                 };
 
-                AzpiralInittxnResponse response = ProcessRequest<AzpiralInittxnRequest, AzpiralInittxnResponse>(azpiralInittxnRequest);
-                return response is null ? null : response;
+                return ProcessRequest<AzpiralInittxnRequest, AzpiralInittxnResponse>(azpiralInittxnRequest);
             }
             catch (Exception e) { GlobalModels.FoundExceptionUI(e); return null; }
         }
@@ -152,14 +151,14 @@ namespace ElneLio.Wrappers
                     {
                         foreach (OrderDetail orderDetail in odg.OrderDetails)
                         {
-                            var v = response.Details.FirstOrDefault(x => x.LineNumber == orderDetail.LineNumber);
+                            var replyLine = response.Details.FirstOrDefault(x => x.LineNumber == orderDetail.LineNumber);
 
-                            if (v != null)
+                            if (replyLine != null)
                             {
                                 // Zero discounts are skipped, as are lines whose net total is
                                 // zero. Lines the reply does not mention keep their existing
                                 // Discount.
-                                if (v.ItemDiscount != 0 && orderDetail.NetTotal != 0)
+                                if (replyLine.ItemDiscount != 0 && orderDetail.NetTotal != 0)
                                 {
                                     // ItemDiscount covers the whole line. It is divided by
                                     // quantity to get a per-unit amount, then taken as a
@@ -167,7 +166,7 @@ namespace ElneLio.Wrappers
                                     // discount of 2 on 4 units at 4.00 + 1.00 gives (2/4)/5 × 100
                                     // = 10%. A zero quantity or zero Total+AddOnTotal gives
                                     // infinity or NaN.
-                                    orderDetail.Discount = ((v.ItemDiscount / orderDetail.Quantity) / Math.Abs(orderDetail.Total + orderDetail.AddOnTotal)) * 100.0;
+                                    orderDetail.Discount = ((replyLine.ItemDiscount / orderDetail.Quantity) / Math.Abs(orderDetail.Total + orderDetail.AddOnTotal)) * 100.0;
 
                                 }
 

@@ -216,7 +216,7 @@ namespace ElneLio.Wrappers
             HandleException.WriteMarketmanLog(response);
             // Checks are sent after the container so they can attach to its id. The returned value
             // is the container response, not the checks response.
-            var result = await CreateSale(p_Orders, p_FromDate, p_ToDate, p_ZReportLogId);
+            await CreateSale(p_Orders, p_FromDate, p_ToDate, p_ZReportLogId);
 
             return response;
         }
@@ -227,22 +227,22 @@ namespace ElneLio.Wrappers
         /// </summary>
         private static async Task<string> CreateItems(List<Product> p_Products)
         {
-            var categorises = await GetCategorys();
+            var existingCategories = await GetCategorys();
 
-            var newCat = new List<Category>();
+            var newCategories = new List<Category>();
             foreach (var product in p_Products)
             {
-                // Each category is added once, either by reference in newCat or by id among those
+                // Each category is added once, either by reference in newCategories or by id among those
                 // already on Marketman. Two distinct Category objects with the same id would both
                 // pass the first check.
-                if(!newCat.Contains(product.Category) && !categorises.POSCategories.Any(x => x.CategoryPOSID == product.Category.Id.ToString()))
+                if(!newCategories.Contains(product.Category) && !existingCategories.POSCategories.Any(x => x.CategoryPOSID == product.Category.Id.ToString()))
                 {
-                    newCat.Add(product.Category);
+                    newCategories.Add(product.Category);
                 }
             }
 
-            // Runs even when newCat is empty, sending an empty category list.
-            await CreateCategorys(newCat);
+            // Runs even when newCategories is empty, sending an empty category list.
+            await CreateCategorys(newCategories);
 
             await GetAuthCode();
 
