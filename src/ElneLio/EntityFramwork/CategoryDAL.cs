@@ -157,11 +157,11 @@ namespace ElneLio.EntityFramwork
             {
                 using (DataContext Context = new DataContext())
                 {
-                    var lRes = Context.Products.Where(x => x.CategoryId == p_Category.Id).ToList();
+                    var products = Context.Products.Where(x => x.CategoryId == p_Category.Id).ToList();
 
-                    lRes.ForEach(a => a.BackColorSmall = p_BackColor);
+                    products.ForEach(a => a.BackColorSmall = p_BackColor);
 
-                    lRes.ForEach(a => a.FontColorSmall = p_FontColor);
+                    products.ForEach(a => a.FontColorSmall = p_FontColor);
 
                     await Context.SaveChangesAsync();
 

@@ -131,18 +131,18 @@ namespace ElneLio.EntityFramwork
                         dataContext.CustomerAddresss.Remove(existingChild);
                     }
                 }
-                foreach (CustomerAddress CustomerAddresss in p_Customer.CustomerAddresss)
+                foreach (CustomerAddress customerAddress in p_Customer.CustomerAddresss)
                 {
                     // Id 0 marks a new address to be added. Any other Id must belong to this
                     // customer, or the lookup yields null and Entry throws.
-                    if (CustomerAddresss.Id != 0)
+                    if (customerAddress.Id != 0)
                     {
-                        CustomerAddress existingeCustomerAddresss = entity.CustomerAddresss.Where(c => c.Id == CustomerAddresss.Id).SingleOrDefault();
-                        dataContext.Entry(existingeCustomerAddresss).CurrentValues.SetValues(CustomerAddresss);
+                        CustomerAddress existingAddress = entity.CustomerAddresss.Where(c => c.Id == customerAddress.Id).SingleOrDefault();
+                        dataContext.Entry(existingAddress).CurrentValues.SetValues(customerAddress);
                     }
                     else
                     {
-                        entity.CustomerAddresss.Add(CustomerAddresss);
+                        entity.CustomerAddresss.Add(customerAddress);
                     }
                 }
 

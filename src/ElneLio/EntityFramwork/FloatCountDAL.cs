@@ -49,12 +49,12 @@ namespace ElneLio.EntityFramwork
                     }
                     else
                     {
-                        var p_FloatCount = new FloatCount
+                        var newFloatCount = new FloatCount
                         {
                             FloatAmount = floatValue,
                             CreationTime = DateTime.Now,
                         };
-                        context.FloatCounts.Add(p_FloatCount);
+                        context.FloatCounts.Add(newFloatCount);
                     }
 
                     await context.SaveChangesAsync();

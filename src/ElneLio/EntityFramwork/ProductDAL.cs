@@ -12,7 +12,7 @@ namespace ElneLio.EntityFramwork
 {
     public class ProductDAL
     {
-        public async static Task<List<Product>> GetProducts(int? p_ProductId = null, int? p_CategoryId = null, bool p_WithImage = false, bool p_WIthOptions = false, string p_BarcodeNumber = null, ProductTypeEnum? p_ProductType = null,bool p_WithCategory = false, bool? p_IsActive = null)
+        public async static Task<List<Product>> GetProducts(int? p_ProductId = null, int? p_CategoryId = null, bool p_WithImage = false, bool p_WithOptions = false, string p_BarcodeNumber = null, ProductTypeEnum? p_ProductType = null,bool p_WithCategory = false, bool? p_IsActive = null)
         {
             try
             {
@@ -36,7 +36,7 @@ namespace ElneLio.EntityFramwork
                     {
                         query = query.Include(x => x.Category);
                     }                    
-                    if (p_WIthOptions == true)
+                    if (p_WithOptions == true)
                     {
                         query = query.Include(x => x.ProductOptions).ThenInclude(x => x.ProductImage);
                     }

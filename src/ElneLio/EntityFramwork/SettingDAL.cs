@@ -26,7 +26,7 @@ namespace ElneLio.EntityFramwork
         {
             // These defaults survive only when no undeleted row exists. Once a row is found, the
             // whole object is replaced by it.
-            Setting p_Result = new Setting() { StoreAddress = "1 Sample Street, Exampletown, UK", DeliveryChargeType = DeliveryChargeTypeEnum.Delivery_Charge_Only };
+            Setting l_Result = new Setting() { StoreAddress = "1 Sample Street, Exampletown, UK", DeliveryChargeType = DeliveryChargeTypeEnum.Delivery_Charge_Only };
 
             try
             {
@@ -45,12 +45,12 @@ namespace ElneLio.EntityFramwork
                     // are ignored.
                     if (l_QueryResult.Any())
                     {
-                        p_Result = l_QueryResult.FirstOrDefault();
+                        l_Result = l_QueryResult.FirstOrDefault();
                         // These three reassignments copy the values the row already holds.
                         // StoreName is overwritten again from the registry further down.
-                        p_Result.StoreName = l_QueryResult.FirstOrDefault()?.StoreName;
-                        p_Result.StoreAddress = l_QueryResult.FirstOrDefault()?.StoreAddress;
-                        p_Result.StorePhoneNumber = l_QueryResult.FirstOrDefault()?.StorePhoneNumber;
+                        l_Result.StoreName = l_QueryResult.FirstOrDefault()?.StoreName;
+                        l_Result.StoreAddress = l_QueryResult.FirstOrDefault()?.StoreAddress;
+                        l_Result.StorePhoneNumber = l_QueryResult.FirstOrDefault()?.StorePhoneNumber;
                     }
 
                     // A missing, blank or non-numeric StoreUID gives 0, so callers should treat 0
@@ -59,68 +59,68 @@ namespace ElneLio.EntityFramwork
 
                     if (!string.IsNullOrWhiteSpace(l_StoreNumberString) && int.TryParse(l_StoreNumberString, out int l_StoreNumber))
                     {
-                        p_Result.StoreUID = l_StoreNumber;
+                        l_Result.StoreUID = l_StoreNumber;
                     }
                     else
                     {
-                        p_Result.StoreUID = 0;
+                        l_Result.StoreUID = 0;
                     }
 
 
                     // The registry wins over the database for the store name, even when the
                     // registry value is empty.
-                    p_Result.StoreName = GlobalModels.ReadRegistryPropertyValue("ShopName");
-                    p_Result.EmailAddress = GlobalModels.ReadRegistryPropertyValue("EmailAddress");
+                    l_Result.StoreName = GlobalModels.ReadRegistryPropertyValue("ShopName");
+                    l_Result.EmailAddress = GlobalModels.ReadRegistryPropertyValue("EmailAddress");
                     // Convert.ToBoolean(null) returns false, so a missing value means off. A value
                     // that is not "True" or "False" throws and ends the whole read.
-                    p_Result.OverrideAddOnTileSize = Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("OverrideAddOnTileSize"));
-                    p_Result.OverrideProductTileSize = Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("OverrideProductTileSize"));
-                    p_Result.DefaultPrinter = GlobalModels.SettingsAppRoot.GetValue("DefaultPrinter") == null ? null : Convert.ToString(GlobalModels.SettingsAppRoot.GetValue("DefaultPrinter"));
-                    p_Result.KitchenPrinter = GlobalModels.SettingsAppRoot.GetValue("KitchenPrinter") == null ? null : Convert.ToString(GlobalModels.SettingsAppRoot.GetValue("KitchenPrinter"));
-                    p_Result.LabelPrinter = GlobalModels.SettingsAppRoot.GetValue("LabelPrinter") == null ? null : Convert.ToString(GlobalModels.SettingsAppRoot.GetValue("LabelPrinter"));
+                    l_Result.OverrideAddOnTileSize = Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("OverrideAddOnTileSize"));
+                    l_Result.OverrideProductTileSize = Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("OverrideProductTileSize"));
+                    l_Result.DefaultPrinter = GlobalModels.SettingsAppRoot.GetValue("DefaultPrinter") == null ? null : Convert.ToString(GlobalModels.SettingsAppRoot.GetValue("DefaultPrinter"));
+                    l_Result.KitchenPrinter = GlobalModels.SettingsAppRoot.GetValue("KitchenPrinter") == null ? null : Convert.ToString(GlobalModels.SettingsAppRoot.GetValue("KitchenPrinter"));
+                    l_Result.LabelPrinter = GlobalModels.SettingsAppRoot.GetValue("LabelPrinter") == null ? null : Convert.ToString(GlobalModels.SettingsAppRoot.GetValue("LabelPrinter"));
                     // The null check keeps a missing key as false. Both GetValue calls read the
                     // same key.
-                    p_Result.PrintOrderReceiptInKitchen = GlobalModels.SettingsAppRoot.GetValue("PrintOrderReceiptInKitchen") != null && Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("PrintOrderReceiptInKitchen"));
+                    l_Result.PrintOrderReceiptInKitchen = GlobalModels.SettingsAppRoot.GetValue("PrintOrderReceiptInKitchen") != null && Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("PrintOrderReceiptInKitchen"));
                     // Receipt counts default to 1 copy when the key is absent. A value outside the
                     // short range (-32768 to 32767) throws OverflowException and is not caught
                     // here.
-                    p_Result.DeliveryReceipts = GlobalModels.SettingsAppRoot.GetValue("DeliveryReceipts") == null ? (short)1 : Convert.ToInt16(GlobalModels.SettingsAppRoot.GetValue("DeliveryReceipts"));
-                    p_Result.CollectionReceipts = GlobalModels.SettingsAppRoot.GetValue("CollectionReceipts") == null ? (short)1 : Convert.ToInt16(GlobalModels.SettingsAppRoot.GetValue("CollectionReceipts"));
-                    p_Result.EatInReceipts = GlobalModels.SettingsAppRoot.GetValue("EatInReceipts") == null ? (short)1 : Convert.ToInt16(GlobalModels.SettingsAppRoot.GetValue("EatInReceipts"));
-                    p_Result.TakeAwayReceipts = GlobalModels.SettingsAppRoot.GetValue("TakeAwayReceipts") == null ? (short)1 : Convert.ToInt16(GlobalModels.SettingsAppRoot.GetValue("TakeAwayReceipts"));
-                    p_Result.PrintOrderToken = GlobalModels.SettingsAppRoot.GetValue("PrintOrderToken") != null && Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("PrintOrderToken"));
-                    p_Result.KitchenReceiptConfirmationOnEdit = GlobalModels.SettingsAppRoot.GetValue("KitchenReceiptConfirmationOnEdit") != null && Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("KitchenReceiptConfirmationOnEdit"));
+                    l_Result.DeliveryReceipts = GlobalModels.SettingsAppRoot.GetValue("DeliveryReceipts") == null ? (short)1 : Convert.ToInt16(GlobalModels.SettingsAppRoot.GetValue("DeliveryReceipts"));
+                    l_Result.CollectionReceipts = GlobalModels.SettingsAppRoot.GetValue("CollectionReceipts") == null ? (short)1 : Convert.ToInt16(GlobalModels.SettingsAppRoot.GetValue("CollectionReceipts"));
+                    l_Result.EatInReceipts = GlobalModels.SettingsAppRoot.GetValue("EatInReceipts") == null ? (short)1 : Convert.ToInt16(GlobalModels.SettingsAppRoot.GetValue("EatInReceipts"));
+                    l_Result.TakeAwayReceipts = GlobalModels.SettingsAppRoot.GetValue("TakeAwayReceipts") == null ? (short)1 : Convert.ToInt16(GlobalModels.SettingsAppRoot.GetValue("TakeAwayReceipts"));
+                    l_Result.PrintOrderToken = GlobalModels.SettingsAppRoot.GetValue("PrintOrderToken") != null && Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("PrintOrderToken"));
+                    l_Result.KitchenReceiptConfirmationOnEdit = GlobalModels.SettingsAppRoot.GetValue("KitchenReceiptConfirmationOnEdit") != null && Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("KitchenReceiptConfirmationOnEdit"));
 
                     // These three screen flags are set only when the key exists, so an absent key
                     // keeps whatever the database row held.
                     if (GlobalModels.SettingsAppRoot.GetValue("IsCustomerFacingScreenEnabled") != null)
                     {
-                        p_Result.IsCustomerFacingScreenEnabled = Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("IsCustomerFacingScreenEnabled"));
+                        l_Result.IsCustomerFacingScreenEnabled = Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("IsCustomerFacingScreenEnabled"));
                     }
                     if (GlobalModels.SettingsAppRoot.GetValue("IsOrderPrepareStatusScreenEnabled") != null)
                     {
-                        p_Result.IsOrderPrepareStatusScreenEnabled = Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("IsOrderPrepareStatusScreenEnabled"));
+                        l_Result.IsOrderPrepareStatusScreenEnabled = Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("IsOrderPrepareStatusScreenEnabled"));
                     }
                     if (GlobalModels.SettingsAppRoot.GetValue("IsKitchenStatusScreenEnabled") != null)
                     {
-                        p_Result.IsKitchenStatusScreenEnabled = Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("IsKitchenStatusScreenEnabled"));
+                        l_Result.IsKitchenStatusScreenEnabled = Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("IsKitchenStatusScreenEnabled"));
                     }
                     // Unlike the three flags above, a missing key here forces false and overrides
                     // the database value.
-                    p_Result.IsDispatchScreenEnabled = Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("IsDispatchScreenEnabled"));
+                    l_Result.IsDispatchScreenEnabled = Convert.ToBoolean(GlobalModels.SettingsAppRoot.GetValue("IsDispatchScreenEnabled"));
                     // A bad stored value is swallowed, and the property keeps its row or default
                     // value instead of failing the whole read. An integer with no matching enum
                     // member casts without error.
                     try
                     {
-                        p_Result.KitchenLabelGroupOn = (KitchenLabelGroupOnEnum)(GlobalModels.SettingsAppRoot.GetValue("KitchenLabelGroupOn") == null ? 0 : Convert.ToInt32(GlobalModels.SettingsAppRoot.GetValue("KitchenLabelGroupOn")));
+                        l_Result.KitchenLabelGroupOn = (KitchenLabelGroupOnEnum)(GlobalModels.SettingsAppRoot.GetValue("KitchenLabelGroupOn") == null ? 0 : Convert.ToInt32(GlobalModels.SettingsAppRoot.GetValue("KitchenLabelGroupOn")));
                     }
                     catch
                     {
                     }
                     try
                     {
-                        p_Result.LabelGroupOn = (LabelGroupOnEnum)(GlobalModels.SettingsAppRoot.GetValue("LabelGroupOn") == null ? 0 : Convert.ToInt32(GlobalModels.SettingsAppRoot.GetValue("LabelGroupOn")));
+                        l_Result.LabelGroupOn = (LabelGroupOnEnum)(GlobalModels.SettingsAppRoot.GetValue("LabelGroupOn") == null ? 0 : Convert.ToInt32(GlobalModels.SettingsAppRoot.GetValue("LabelGroupOn")));
                     }
                     catch
                     {
@@ -129,50 +129,50 @@ namespace ElneLio.EntityFramwork
                     // Port and terminal values read from SettingsAppRoot stay null when absent.
                     // Values read through ReadRegistryPropertyValue are compared with "", so the
                     // two helpers differ in how they report a missing key.
-                    p_Result.IdemPort = GlobalModels.SettingsAppRoot.GetValue("IdemPort") == null ? null : Convert.ToString(GlobalModels.SettingsAppRoot.GetValue("IdemPort"));
-                    p_Result.CdiPort = GlobalModels.SettingsAppRoot.GetValue("CdiPort") == null ? null : Convert.ToString(GlobalModels.SettingsAppRoot.GetValue("CdiPort"));
-                    p_Result.PaymentSenseHost = GlobalModels.ReadRegistryPropertyValue("PaymentSenseHost");
+                    l_Result.IdemPort = GlobalModels.SettingsAppRoot.GetValue("IdemPort") == null ? null : Convert.ToString(GlobalModels.SettingsAppRoot.GetValue("IdemPort"));
+                    l_Result.CdiPort = GlobalModels.SettingsAppRoot.GetValue("CdiPort") == null ? null : Convert.ToString(GlobalModels.SettingsAppRoot.GetValue("CdiPort"));
+                    l_Result.PaymentSenseHost = GlobalModels.ReadRegistryPropertyValue("PaymentSenseHost");
                     // An empty currency value falls back to GBP.
-                    p_Result.PaymentSenseCurrency = GlobalModels.ReadRegistryPropertyValue("PaymentSenseCurrency") == "" ? "GBP" : GlobalModels.ReadRegistryPropertyValue("PaymentSenseCurrency");
-                    p_Result.PaymentSenseUserName = GlobalModels.ReadRegistryPropertyValue("PaymentSenseUserName");
-                    p_Result.PaymentSenseApiKey = GlobalModels.ReadRegistryPropertyValue("PaymentSenseApiKey");
+                    l_Result.PaymentSenseCurrency = GlobalModels.ReadRegistryPropertyValue("PaymentSenseCurrency") == "" ? "GBP" : GlobalModels.ReadRegistryPropertyValue("PaymentSenseCurrency");
+                    l_Result.PaymentSenseUserName = GlobalModels.ReadRegistryPropertyValue("PaymentSenseUserName");
+                    l_Result.PaymentSenseApiKey = GlobalModels.ReadRegistryPropertyValue("PaymentSenseApiKey");
                     // The empty check keeps a missing value as false. Any other text that is not a
                     // boolean throws and aborts the read. The key name is spelled as stored and
                     // must match the writer exactly.
-                    p_Result.IsPaymentSenseEnbled = !(GlobalModels.ReadRegistryPropertyValue("IsPaymentSenseEnbled") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("IsPaymentSenseEnbled"));
-                    p_Result.IsEvoPaymentEnbled = !(GlobalModels.ReadRegistryPropertyValue("IsEvoPaymentEnbled") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("IsEvoPaymentEnbled"));
-                    p_Result.EvoPaymentIP = GlobalModels.ReadRegistryPropertyValue("EvoPaymentIP");
-                    p_Result.RingCentralAccountNo = GlobalModels.ReadRegistryPropertyValue("RingCentralAccountNo");
-                    p_Result.IsIngenicoEnabled = !(GlobalModels.ReadRegistryPropertyValue("IsIngenicoEnabled") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("IsIngenicoEnabled"));
-                    p_Result.Tpi = GlobalModels.ReadRegistryPropertyValue("Tpi");
-                    p_Result.OpenEatInByDefault = !(GlobalModels.ReadRegistryPropertyValue("OpenEatInByDefault") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("OpenEatInByDefault"));
-                    p_Result.OpenTakeAwayByDefault = !(GlobalModels.ReadRegistryPropertyValue("OpenTakeAwayByDefault") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("OpenTakeAwayByDefault"));
+                    l_Result.IsPaymentSenseEnbled = !(GlobalModels.ReadRegistryPropertyValue("IsPaymentSenseEnbled") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("IsPaymentSenseEnbled"));
+                    l_Result.IsEvoPaymentEnbled = !(GlobalModels.ReadRegistryPropertyValue("IsEvoPaymentEnbled") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("IsEvoPaymentEnbled"));
+                    l_Result.EvoPaymentIP = GlobalModels.ReadRegistryPropertyValue("EvoPaymentIP");
+                    l_Result.RingCentralAccountNo = GlobalModels.ReadRegistryPropertyValue("RingCentralAccountNo");
+                    l_Result.IsIngenicoEnabled = !(GlobalModels.ReadRegistryPropertyValue("IsIngenicoEnabled") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("IsIngenicoEnabled"));
+                    l_Result.Tpi = GlobalModels.ReadRegistryPropertyValue("Tpi");
+                    l_Result.OpenEatInByDefault = !(GlobalModels.ReadRegistryPropertyValue("OpenEatInByDefault") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("OpenEatInByDefault"));
+                    l_Result.OpenTakeAwayByDefault = !(GlobalModels.ReadRegistryPropertyValue("OpenTakeAwayByDefault") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("OpenTakeAwayByDefault"));
                     // The property and the registry key have different names: IsGetOrdersTimerOn
                     // is read from the "IsPrintTimerOn" key.
-                    p_Result.IsGetOrdersTimerOn = !(GlobalModels.ReadRegistryPropertyValue("IsPrintTimerOn") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("IsPrintTimerOn"));
-                    p_Result.IsRemotePrinting = !(GlobalModels.ReadRegistryPropertyValue("IsRemotePrinting") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("IsRemotePrinting"));
+                    l_Result.IsGetOrdersTimerOn = !(GlobalModels.ReadRegistryPropertyValue("IsPrintTimerOn") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("IsPrintTimerOn"));
+                    l_Result.IsRemotePrinting = !(GlobalModels.ReadRegistryPropertyValue("IsRemotePrinting") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("IsRemotePrinting"));
 
-                    p_Result.OpenDefaultDiningAreaOnLogin = !(GlobalModels.ReadRegistryPropertyValue("OpenDefaultDiningAreaOnLogin") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("OpenDefaultDiningAreaOnLogin"));
+                    l_Result.OpenDefaultDiningAreaOnLogin = !(GlobalModels.ReadRegistryPropertyValue("OpenDefaultDiningAreaOnLogin") == "") && Convert.ToBoolean(GlobalModels.ReadRegistryPropertyValue("OpenDefaultDiningAreaOnLogin"));
 
 
                     // CategoryTileSize is left untouched when the value is blank.
                     var l_Size = GlobalModels.ReadRegistryPropertyValue("CategoryTileSize");
                     if (!string.IsNullOrWhiteSpace(l_Size))
                     {
-                        // TryParse sets p_Size to 0 on failure, so the initial 10 is never used.
+                        // TryParse sets l_TileSize to 0 on failure, so the initial 10 is never used.
                         // For example, "abc" gives a tile size of 0.
-                        double p_Size = 10;
-                        double.TryParse(l_Size, out p_Size);
-                        p_Result.CategoryTileSize = p_Size;
+                        double l_TileSize = 10;
+                        double.TryParse(l_Size, out l_TileSize);
+                        l_Result.CategoryTileSize = l_TileSize;
                     }
 
-                    return p_Result;
+                    return l_Result;
                 }
             }
             catch (Exception ex)
             {
                 GlobalModels.FoundExceptionUI(ex, true);
-                return p_Result;
+                return l_Result;
             }
 
         }

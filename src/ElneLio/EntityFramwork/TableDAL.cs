@@ -102,12 +102,12 @@ namespace ElneLio.EntityFramwork
 
                 using var dataContext = new DataContext();
 
-                var r_ReturnUser = dataContext.Tables.Find(p_Table.Id);
-                if (r_ReturnUser == null) return null;
+                var existingTable = dataContext.Tables.Find(p_Table.Id);
+                if (existingTable == null) return null;
 
                 // SetValues copies scalar properties only, so every column of the stored row takes
                 // the caller's values, including IsDeleted.
-                dataContext.Entry(r_ReturnUser).CurrentValues.SetValues(p_Table);
+                dataContext.Entry(existingTable).CurrentValues.SetValues(p_Table);
                 await dataContext.SaveChangesAsync();
 
                 p_Table.Location = tempLocation;
@@ -127,14 +127,14 @@ namespace ElneLio.EntityFramwork
             {
                 using var dataContext = new DataContext();
 
-                var r_ReturnUser = dataContext.Tables.Find(p_Table.Id);
-                if (r_ReturnUser == null) return null;
+                var existingTable = dataContext.Tables.Find(p_Table.Id);
+                if (existingTable == null) return null;
 
                 // Soft delete: the flag is set on the caller's object, and SetValues writes all of
                 // its scalars, so any other unsaved edits on it are saved too.
                 p_Table.IsDeleted = true;
 
-                dataContext.Entry(r_ReturnUser).CurrentValues.SetValues(p_Table);
+                dataContext.Entry(existingTable).CurrentValues.SetValues(p_Table);
                 await dataContext.SaveChangesAsync();
 
                 return p_Table;

@@ -115,11 +115,11 @@ namespace ElneLio.EntityFramwork
                 p_TableReservation.Table = null;
                 using var dataContext = new DataContext();
 
-                var r_ReturnUser = dataContext.TableReservations.Find(p_TableReservation.Id);
-                if (r_ReturnUser == null) return null;
+                var existingReservation = dataContext.TableReservations.Find(p_TableReservation.Id);
+                if (existingReservation == null) return null;
 
                 // All scalar values from the caller overwrite the stored row.
-                dataContext.Entry(r_ReturnUser).CurrentValues.SetValues(p_TableReservation);
+                dataContext.Entry(existingReservation).CurrentValues.SetValues(p_TableReservation);
                 await dataContext.SaveChangesAsync();
                 p_TableReservation.Table = tempTable; 
 
@@ -138,14 +138,14 @@ namespace ElneLio.EntityFramwork
             {
                 using var dataContext = new DataContext();
 
-                var r_ReturnUser = dataContext.TableReservations.Find(p_TableReservation.Id);
-                if (r_ReturnUser == null) return null;
+                var existingReservation = dataContext.TableReservations.Find(p_TableReservation.Id);
+                if (existingReservation == null) return null;
 
                 // Soft delete through SetValues also saves any other changed scalars on the
                 // caller's object.
                 p_TableReservation.IsDeleted = true;
 
-                dataContext.Entry(r_ReturnUser).CurrentValues.SetValues(p_TableReservation);
+                dataContext.Entry(existingReservation).CurrentValues.SetValues(p_TableReservation);
                 await dataContext.SaveChangesAsync();
 
                 return p_TableReservation;

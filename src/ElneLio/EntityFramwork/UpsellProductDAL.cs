@@ -100,10 +100,10 @@ namespace ElneLio.EntityFramwork
                 // saving.
                 p_UpsellProduct.Product = null;
 
-                var r_ReturnUser = dataContext.UpsellProducts.Find(p_UpsellProduct.Id);
-                if (r_ReturnUser == null) return null;
+                var existingUpsellProduct = dataContext.UpsellProducts.Find(p_UpsellProduct.Id);
+                if (existingUpsellProduct == null) return null;
 
-                dataContext.Entry(r_ReturnUser).CurrentValues.SetValues(p_UpsellProduct);
+                dataContext.Entry(existingUpsellProduct).CurrentValues.SetValues(p_UpsellProduct);
 
                 await dataContext.SaveChangesAsync();
 
@@ -124,13 +124,13 @@ namespace ElneLio.EntityFramwork
             {
                 using var dataContext = new DataContext();
 
-                var r_ReturnUser = dataContext.UpsellProducts.Find(p_UpsellProduct.Id);
-                if (r_ReturnUser == null) return null;
+                var existingUpsellProduct = dataContext.UpsellProducts.Find(p_UpsellProduct.Id);
+                if (existingUpsellProduct == null) return null;
 
                 // Soft delete writes every scalar of the caller's object, not just IsDeleted.
                 p_UpsellProduct.IsDeleted = true;
 
-                dataContext.Entry(r_ReturnUser).CurrentValues.SetValues(p_UpsellProduct);
+                dataContext.Entry(existingUpsellProduct).CurrentValues.SetValues(p_UpsellProduct);
 
                 await dataContext.SaveChangesAsync();
 

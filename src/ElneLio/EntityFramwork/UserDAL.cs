@@ -94,11 +94,11 @@ namespace ElneLio.EntityFramwork
 
                 using var dataContext = new DataContext();
 
-                var r_ReturnUser = dataContext.Users.Find(p_User.Id);
-                if (r_ReturnUser == null) return null;
+                var existingUser = dataContext.Users.Find(p_User.Id);
+                if (existingUser == null) return null;
 
                 // Every scalar column takes the caller's value.
-                dataContext.Entry(r_ReturnUser).CurrentValues.SetValues(p_User);
+                dataContext.Entry(existingUser).CurrentValues.SetValues(p_User);
                 await dataContext.SaveChangesAsync();
 
                 return p_User;
@@ -116,13 +116,13 @@ namespace ElneLio.EntityFramwork
             {
                 using var dataContext = new DataContext();
 
-                var r_ReturnUser = dataContext.Users.Find(p_User.Id);
-                if (r_ReturnUser == null) return null;
+                var existingUser = dataContext.Users.Find(p_User.Id);
+                if (existingUser == null) return null;
 
                 // Soft delete; other unsaved edits on the passed user are saved with it.
                 p_User.IsDeleted = true;
 
-                dataContext.Entry(r_ReturnUser).CurrentValues.SetValues(p_User);
+                dataContext.Entry(existingUser).CurrentValues.SetValues(p_User);
                 await dataContext.SaveChangesAsync();
 
                 return p_User;

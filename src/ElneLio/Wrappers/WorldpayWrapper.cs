@@ -59,7 +59,7 @@ namespace ElneLio.Wrappers
         /// <summary>
         /// Worldpay command timer, sending the queued commands
         /// </summary>
-        private System.Timers.Timer aTimer;
+        private System.Timers.Timer commandTimer;
 
         /// <summary>
         /// Worldpay card processing status
@@ -442,16 +442,16 @@ namespace ElneLio.Wrappers
         /// </summary>
         public void SetWorldpayTimer()
         {
-            aTimer = new System.Timers.Timer();
+            commandTimer = new System.Timers.Timer();
             // Every 3 seconds at most one queued command is sent. Commands therefore go out in
             // FIFO order, spaced at least one tick apart.
-            aTimer.Elapsed += new ElapsedEventHandler(OnTimedEvent1);
+            commandTimer.Elapsed += new ElapsedEventHandler(CommandTimer_Elapsed);
             // Set the Interval to 3 seconds (3000 milliseconds).
-            aTimer.Interval = new TimeSpan(0, 0, 0, 0, 3000).TotalMilliseconds;
-            aTimer.Enabled = true;
+            commandTimer.Interval = new TimeSpan(0, 0, 0, 0, 3000).TotalMilliseconds;
+            commandTimer.Enabled = true;
         }
 
-        private void OnTimedEvent1(Object source, System.Timers.ElapsedEventArgs e)
+        private void CommandTimer_Elapsed(Object source, System.Timers.ElapsedEventArgs e)
         {
             ExecuteCommand();
         }
@@ -461,7 +461,7 @@ namespace ElneLio.Wrappers
         /// </summary>
         public void StopWorldpayTimer()
         {
-            aTimer?.Stop();
+            commandTimer?.Stop();
         }
 
         #endregion
