@@ -25,11 +25,6 @@ namespace ElneLio
 
         #endregion
 
-        #region Fields
-
-        private string PhonnnneNo;
-        #endregion
-
         #region DLL Imports
         /// <summary>
         /// Native phone-line device library. DLOpen starts it, DLSetMsg tells it which window
@@ -42,7 +37,6 @@ namespace ElneLio
         [System.Runtime.InteropServices.DllImport("DevLink.dll")]
         static extern public int DLSetMsg(int hWnd);
         #endregion
-        System.Collections.Generic.List<string> listView1 = new() { };
         #region Constructor
         public MainWindow()
 
@@ -94,7 +88,7 @@ namespace ElneLio
         {
             if (message.Entity is KeyboardVisibility.Show or KeyboardVisibility.ShowHide)
             {
-                Keyboard.IsOpen = !Keyboard.IsOpen;
+                floatingKeyboard.IsOpen = !floatingKeyboard.IsOpen;
             }
         }
 
@@ -245,7 +239,7 @@ namespace ElneLio
 
         private void btnCloseKeyboard_Click(object sender, RoutedEventArgs e)
         {
-            Keyboard.IsOpen = false;
+            floatingKeyboard.IsOpen = false;
         }
     }
 }
