@@ -13,7 +13,7 @@ namespace ElneLio.UserControls
         /// True while the call-log panel is slid in; it starts false, so the first click slides it
         /// in.
         /// </summary>
-        bool IsTCIn;
+        bool IsCallInfoLogsIn;
         public DashboardControl()
         {
             InitializeComponent();
@@ -25,18 +25,18 @@ namespace ElneLio.UserControls
 
         private void BtnShowHide_Click(object sender, RoutedEventArgs e)
         {
-            if (IsTCIn)
+            if (IsCallInfoLogsIn)
             {
                 Storyboard storyboard = (Storyboard)this.Resources["CallInfoLogsSlideOut"];
                 // Begin(this) resolves the storyboard's targets by name within this control.
                 storyboard.Begin(this);
-                IsTCIn = !IsTCIn;
+                IsCallInfoLogsIn = !IsCallInfoLogsIn;
             }
             else
             {
                 Storyboard storyboard = (Storyboard)this.Resources["CallInfoLogsSlideIn"];
                 storyboard.Begin(this);
-                IsTCIn = !IsTCIn;
+                IsCallInfoLogsIn = !IsCallInfoLogsIn;
             }
         }
     }

@@ -134,15 +134,15 @@ namespace ElneLio.UserControls
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            var valConfig = new Views.NumberPadView("Enter Hour", true);
-            valConfig.ShowDialog();
+            var hourPad = new Views.NumberPadView("Enter Hour", true);
+            hourPad.ShowDialog();
 
-            if (valConfig.IsSaved == true)
+            if (hourPad.IsSaved == true)
             {
                 // Checked before assigning because the date rebuild throws for hours outside 0–23.
-                if (System.Convert.ToInt32(valConfig.EnteredNumber).IsBetween(0, 23))
+                if (System.Convert.ToInt32(hourPad.EnteredNumber).IsBetween(0, 23))
                 {
-                    SelectedHour = System.Convert.ToInt32(valConfig.EnteredNumber);
+                    SelectedHour = System.Convert.ToInt32(hourPad.EnteredNumber);
                 }
                 else
                 {
@@ -160,8 +160,8 @@ namespace ElneLio.UserControls
 
         private void MinuteClickEvent(object sender, RoutedEventArgs e)
         {
-            var hour = sender as Button;
-            SelectedMinute = System.Convert.ToInt32(hour.Tag);
+            var minute = sender as Button;
+            SelectedMinute = System.Convert.ToInt32(minute.Tag);
         }
 
         private void Calendar_SelectedDatesChanged(object sender, SelectionChangedEventArgs e)

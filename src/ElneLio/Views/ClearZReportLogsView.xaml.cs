@@ -22,7 +22,7 @@ namespace ElneLio.Views
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void PasswordBox_KeyDown(object sender, KeyEventArgs e)
+        private void Window_KeyDown(object sender, KeyEventArgs e)
         {
             // Every key pressed anywhere in the window is forwarded to the view model's login
             // handling.

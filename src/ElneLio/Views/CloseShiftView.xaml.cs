@@ -37,18 +37,18 @@ namespace ElneLio.Views
         /// and any other key text is appended as given, so the box holds only typed characters,
         /// never a parsed number.
         /// </summary>
-        private void NumberPadControl_KeyPressEvent(string sampleParam)
+        private void NumberPadControl_KeyPressEvent(string key)
         {
-            if (sampleParam == "." && txtOpeningCash.Text.Contains("."))
+            if (key == "." && txtClosingCash.Text.Contains("."))
             {
                 return;
             }
-            if (sampleParam == "Clear")
+            if (key == "Clear")
             {
-                txtOpeningCash.Clear();
+                txtClosingCash.Clear();
                 return;
             }
-            txtOpeningCash.Text += sampleParam;
+            txtClosingCash.Text += key;
         }
     }
 }

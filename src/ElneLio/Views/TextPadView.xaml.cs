@@ -29,16 +29,16 @@ namespace ElneLio.Views {
             }
         }
 
-        private void NumberPadControl_KeyPressEvent(string sampleParam) {
+        private void NumberPadControl_KeyPressEvent(string key) {
             // Keeps at most one decimal point in the amount.
-            if (sampleParam == "." && txtAmount.Text.Contains(".")) {
+            if (key == "." && txtAmount.Text.Contains(".")) {
                 return;
             }
-            if (sampleParam == "Clear") {
+            if (key == "Clear") {
                 txtAmount.Clear();
                 return;
             }
-            txtAmount.Text += sampleParam;
+            txtAmount.Text += key;
         }
 
         private void Button_Click(object sender, RoutedEventArgs e) {
