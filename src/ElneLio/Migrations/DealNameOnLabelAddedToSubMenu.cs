@@ -1238,7 +1238,7 @@ namespace ElneLio.Migrations
 
                     _ = b.ToTable("RightCatalogs");
 
-                    // Each right is seeded with a fixed Id, grouped by hundreds-of-thousands under
+                    // Each right is seeded with a fixed Id, grouped in blocks of a thousand under
                     // GroupHeader: 1000 for creation, 2000s for editing, 3000 for deletion, 4000s
                     // for admin tasks. UserGroupRight refers back through RightCatalogId, so
                     // changing these Ids breaks that match.
