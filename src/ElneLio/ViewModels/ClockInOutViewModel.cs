@@ -196,8 +196,9 @@ namespace ElneLio.ViewModels
         {
             // A non-empty entry matches either the password or the card id; a card reader may append a
             // carriage return, which is stripped before comparing to RfId.
+            string l_Entered = (this.Password ?? "").Replace("\r", "");
             this.User = GlobalModels.MainViewModel.LoginViewModel.Users
-                .FirstOrDefault(x => (this.Password ?? "").Replace("\r", "") != "" && (x.Password == this.Password || x.RfId == (this.Password ?? "").Replace("\r", "")));
+                .FirstOrDefault(x => l_Entered != "" && (x.Password == this.Password || x.RfId == l_Entered));
 
             if (User != null)
             {
