@@ -22,11 +22,11 @@ namespace ElneLio.EntityFramwork
                 IQueryable<ClockInOut> query = dataContext.ClockInOuts;
                 query = query.Where(x => x.UserId == p_UserId);
                 query = query.Where(x => x.IsDeleted == false);
-                // Only the presence of the flag is checked, not its value: passing false also
-                // restricts the result to entries with no clock-out time.
+                // When the flag is given, true returns entries with no clock-out time and false
+                // returns entries that have a clock-out time.
                 if (p_IsOpen != null)
                 {
-                    query = query.Where(x => x.ClockOutTime == null);
+                    query = p_IsOpen.Value ? query.Where(x => x.ClockOutTime == null) : query.Where(x => x.ClockOutTime != null);
                 }
                 query = query.Include(x => x.User);
                 return await query.ToListAsync();
