@@ -32,13 +32,13 @@ namespace ElneLio.EntityFramwork
             try
             {
                 using DataContext dataContext = new DataContext();
-                // Yields null when the id is not found but an empty Course on an exception.
+                // Yields null when the id is not found or on an exception.
                 return (await dataContext.Courses.Where(x => x.Id == p_Id).ToListAsync()).FirstOrDefault(); ;
             }
             catch (System.Exception e)
             {
                 GlobalModels.FoundExceptionUI(e);
-                return new Course();
+                return null;
             }
         }
         #endregion
