@@ -76,8 +76,8 @@ namespace ElneLio.EntityFramwork
             catch (Exception ex)
             {
                 GlobalModels.FoundExceptionUI(ex, true);
-                // On error an empty reservation is returned instead of null.
-                return new TableReservation();
+                // On error null is returned.
+                return null;
             }
         }
         #endregion
