@@ -48,8 +48,8 @@ namespace ElneLio.EntityFramwork
             catch (Exception ex)
             {
                 GlobalModels.FoundExceptionUI(ex, true);
-                // On error an empty UpsellProduct is returned rather than null.
-                return new UpsellProduct();
+                // On error null is returned, as when no upsell matches the id.
+                return null;
             }
         }
 
