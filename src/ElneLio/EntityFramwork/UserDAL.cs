@@ -45,14 +45,13 @@ namespace ElneLio.EntityFramwork
             try
             {
                 using var dataContext = new DataContext();
-                // This also returns soft-deleted users; on error it returns an empty User rather
-                // than null.
+                // This also returns soft-deleted users; on error it returns null.
                 return (await dataContext.Users.Where(x => x.Id == p_Id).Include(x => x.UserGroup).ToListAsync()).FirstOrDefault();
             }
             catch (Exception ex)
             {
                 GlobalModels.FoundExceptionUI(ex, true);
-                return new User();
+                return null;
             }
         }
 
