@@ -49,6 +49,10 @@ namespace ElneLio.EntityFramwork
                      
                       .Include(x => x.UserGroupRights)
                       .ToListAsync()).FirstOrDefault();
+                    if (UserGroup == null)
+                    {
+                        return new UserGroup();
+                    }
 
                     // Adds, only in memory, every catalog right the group has no row for, copying
                     // its name, header, access flag and deleted flag. A group with no stored
