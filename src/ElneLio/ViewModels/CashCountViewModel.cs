@@ -123,7 +123,8 @@ namespace ElneLio.ViewModels
                 CashCountDetail detail = p as CashCountDetail;
 
                 int result = 0;
-                Int32.TryParse(CountString, out result);
+                if (!Int32.TryParse(CountString, out result))
+                    return;
                 detail.Count = result;
                 CountString = string.Empty;
             }
