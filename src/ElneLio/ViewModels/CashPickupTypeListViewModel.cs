@@ -36,8 +36,8 @@ namespace ElneLio.ViewModels
         {
             try
             {
-                // Register before loading so that messages sent during the async load are not
-                // missed.
+                // Register before loading. Messages that arrive before the list is assigned are
+                // skipped, as the load reads the current data.
                 Messenger.Default.Register<EntityMessage<CashPickupType>>(this, OnMessage);
                 // Async void load: CashPickupTypes stays null until the query completes.
                 LoadList();
@@ -128,6 +128,8 @@ namespace ElneLio.ViewModels
         /// </summary>
         private void OnMessage(EntityMessage<CashPickupType> message)
         {
+            if (CashPickupTypes == null)
+                return;
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
