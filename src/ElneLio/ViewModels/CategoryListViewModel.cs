@@ -288,8 +288,11 @@ namespace ElneLio.ViewModels
                 case EntityMessageType.Added:
 
                     // Categorys is still null if a message arrives before LoadList has finished,
-                    // and this line would then throw.
-                    Categorys.Add(message.Entity);
+                    // and the pending load then supplies the list instead.
+                    if (Categorys != null)
+                    {
+                        Categorys.Add(message.Entity);
+                    }
                     break;
 
 
