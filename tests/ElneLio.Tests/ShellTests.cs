@@ -1,4 +1,6 @@
+using Data.Entities;
 using ElneLio.UIClasses;
+using ElneLio.ViewModels;
 using Microsoft.Data.SqlClient;
 using Xunit;
 
@@ -32,6 +34,17 @@ namespace ElneLio.Tests
             Assert.Equal("till", builder.UserID);
             Assert.Equal("secret", builder.Password);
             Assert.True(builder.TrustServerCertificate);
+        }
+
+        [Fact]
+        public void ClockInOut_ClearingTheEntry_ForgetsTheMatchedUserAndHidesTheButton()
+        {
+            ClockInOutViewModel viewModel = new ClockInOutViewModel { User = new User { Id = 1, Name = "Ann" }, IsClockInOutButtonVisible = true };
+
+            viewModel.Password = "";
+
+            Assert.Null(viewModel.User);
+            Assert.False(viewModel.IsClockInOutButtonVisible);
         }
     }
 }

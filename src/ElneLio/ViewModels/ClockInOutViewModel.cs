@@ -53,10 +53,15 @@ namespace ElneLio.ViewModels
                 {
                     this._Password = value;
                     OnPropertyChanged("Password");
-                    // Blank or whitespace input never triggers a lookup, so the button keeps
-                    // whatever visibility the last lookup left.
+                    // Blank or whitespace input never triggers a lookup; it clears the last user
+                    // and hides the button.
                     if (!string.IsNullOrWhiteSpace(this.Password))
                         VerifyUser();
+                    else
+                    {
+                        this.User = null;
+                        this.IsClockInOutButtonVisible = false;
+                    }
                 }
             }
         }
