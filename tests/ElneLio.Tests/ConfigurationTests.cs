@@ -60,6 +60,22 @@ namespace ElneLio.Tests
 
         #endregion
 
+        #region Customer list
+
+        [Fact]
+        public void CustomerList_CustomerAddedBeforeAnyWereLoaded_IsListed()
+        {
+            var viewModel = (CustomerListViewModel)RuntimeHelpers.GetUninitializedObject(typeof(CustomerListViewModel));
+            var customer = new Customer { Id = 1, Name = "Ann" };
+
+            MethodInfo onMessage = typeof(CustomerListViewModel).GetMethod("OnMessage", BindingFlags.NonPublic | BindingFlags.Instance, new[] { typeof(EntityMessage<Customer>) });
+            onMessage.Invoke(viewModel, new object[] { new EntityMessage<Customer>(customer, EntityMessageType.Added) });
+
+            Assert.Same(customer, Assert.Single(viewModel.Customers));
+        }
+
+        #endregion
+
         #region Product picker
 
         [Fact]

@@ -531,6 +531,11 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
+                    if (Customers == null)
+                    {
+                        Customers = new System.Collections.ObjectModel.ObservableCollection<Data.Entities.Customer>();
+                    }
+
                     Customers.Add(message.Entity);
                     break;
                 case EntityMessageType.Changed:
