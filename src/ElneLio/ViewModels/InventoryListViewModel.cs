@@ -574,7 +574,7 @@ namespace ElneLio.ViewModels
             try
             {
                 int Number = 1;
-                var timeStamp = DateTime.Now.ToString("yyyyMMddmmss");
+                var timeStamp = DateTime.Now.ToString("yyyyMMddHHmmss");
                 foreach (var product in Products)
                 {
                     if (string.IsNullOrWhiteSpace(product.BarcodeNumber))
