@@ -573,11 +573,12 @@ namespace ElneLio.ViewModels
 
 
                     // Image.FromFile keeps the file open for as long as the image object lives.
-                    Image img = Image.FromFile(op.FileName);
-
-                    // Only LowImage is filled; the picture is stored as bytes on the product, not
-                    // as a path.
-                    Product.ProductImage.LowImage = Globals.ImageToByteArray(img);
+                    using (Image img = Image.FromFile(op.FileName))
+                    {
+                        // Only LowImage is filled; the picture is stored as bytes on the product, not
+                        // as a path.
+                        Product.ProductImage.LowImage = Globals.ImageToByteArray(img);
+                    }
                 }
             }
             catch (Exception e)
@@ -624,9 +625,10 @@ namespace ElneLio.ViewModels
                     }
 
 
-                    Image img = Image.FromFile(op.FileName);
-
-                    data.ProductImage.LowImage = Globals.ImageToByteArray(img);
+                    using (Image img = Image.FromFile(op.FileName))
+                    {
+                        data.ProductImage.LowImage = Globals.ImageToByteArray(img);
+                    }
                 }
             }
             catch (Exception e)
@@ -668,9 +670,10 @@ namespace ElneLio.ViewModels
 
                     }
 
-                    Image img = Image.FromFile(op.FileName);
-
-                    Product.ProductSelfCheckoutImage.LowImage = Globals.ImageToByteArray(img);
+                    using (Image img = Image.FromFile(op.FileName))
+                    {
+                        Product.ProductSelfCheckoutImage.LowImage = Globals.ImageToByteArray(img);
+                    }
                 }
 
 
