@@ -240,8 +240,9 @@ namespace ElneLio.ViewModels
                 {
                     // The Deleted message is sent only after the database delete succeeds. If the
                     // delete throws, the row stays.
-                    await LocationDAL.Delete(SelectedLocation);
-                    GalaSoft.MvvmLight.Messaging.Messenger.Default.Send(new EntityMessage<Location>(SelectedLocation, EntityMessageType.Deleted));
+                    var deletedLocation = SelectedLocation;
+                    await LocationDAL.Delete(deletedLocation);
+                    GalaSoft.MvvmLight.Messaging.Messenger.Default.Send(new EntityMessage<Location>(deletedLocation, EntityMessageType.Deleted));
                 }
             }
             catch (Exception ex)
