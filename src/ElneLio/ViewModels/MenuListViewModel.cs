@@ -246,11 +246,12 @@ namespace ElneLio.ViewModels
             {
                 if (MessageBox.Show("Are you sure you want to delete this Menu?", "Delete Menu", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
                 {
-                    // SelectedMenu is read again after the await, so the message carries whatever
-                    // row is selected at that point.
-                    await MenuDAL.Delete(SelectedMenu);
+                    // SelectedMenu is captured before the await, so the message carries the row
+                    // that was actually deleted.
+                    var deletedMenu = SelectedMenu;
+                    await MenuDAL.Delete(deletedMenu);
 
-                    Messenger.Default.Send<EntityMessage<Data.Entities.Menu>>(new EntityMessage<Data.Entities.Menu>(SelectedMenu, EntityMessageType.Deleted));
+                    Messenger.Default.Send<EntityMessage<Data.Entities.Menu>>(new EntityMessage<Data.Entities.Menu>(deletedMenu, EntityMessageType.Deleted));
                 }
             }
             catch (Exception ex)
