@@ -243,11 +243,12 @@ namespace ElneLio.ViewModels
             {
                 if (MessageBox.Show("Are you sure you want to delete this MenuSchedule?", "Delete MenuSchedule", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
                 {
-                    // SelectedMenuSchedule is read again after the await, so the message uses the
-                    // selection at that moment.
-                    await MenuScheduleDAL.Delete(SelectedMenuSchedule);
+                    // The selection is captured before the await, so the message names the
+                    // schedule that was deleted.
+                    var deletedMenuSchedule = SelectedMenuSchedule;
+                    await MenuScheduleDAL.Delete(deletedMenuSchedule);
 
-                    Messenger.Default.Send<EntityMessage<Data.Entities.MenuSchedule>>(new EntityMessage<Data.Entities.MenuSchedule>(SelectedMenuSchedule, EntityMessageType.Deleted));
+                    Messenger.Default.Send<EntityMessage<Data.Entities.MenuSchedule>>(new EntityMessage<Data.Entities.MenuSchedule>(deletedMenuSchedule, EntityMessageType.Deleted));
                 }
             }
             catch (Exception ex)
