@@ -94,7 +94,14 @@ namespace ElneLio.ViewModels
 		{
 			try
 			{				
-				Tables = (await ElneLio.EntityFramwork.TableDAL.GetTables(p_LocationId)).ToObservableCollection();
+				var l_Tables = (await ElneLio.EntityFramwork.TableDAL.GetTables(p_LocationId)).ToObservableCollection();
+
+				if (SelectedLocation == null || SelectedLocation.Id != p_LocationId)
+				{
+					return;
+				}
+
+				Tables = l_Tables;
 
 				if (Tables.Any())
                 {
@@ -386,7 +393,7 @@ namespace ElneLio.ViewModels
 
                         //Select it this is needed because it will select the item before the added one
                         //in this case it will select the edited record again
-                        SelectedLocation = p_LocationToChange;
+                        SelectedLocation = message.Entity;
                     }
 
                     break;
@@ -409,9 +416,12 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-					// Unlike the location handler, this has no null check and throws if a message
-					// arrives before the first table load.
-					Tables.Add(message.Entity);
+					// Tables can be null until the first table load finishes, so an early added
+					// message is skipped rather than throwing.
+					if (Tables != null)
+					{
+						Tables.Add(message.Entity);
+					}
                     break;
                 case EntityMessageType.Changed:
 
