@@ -233,6 +233,8 @@ namespace ElneLio.ViewModels
         /// </summary>
         void OnMessage(EntityMessage<UserGroup> message)
         {
+            if (UserGroups is null)
+                return;
             switch (message.MessageType)
             {
                 case EntityMessageType.Deleted:
