@@ -46,7 +46,7 @@ namespace WPFAuxliaryProject.Reporting.Reports
             }
 
             // Rounded to a whole percent; e.g. 30 of 120 prints "25%".
-            labelGroupSalePercentage.Text = Math.Round((groupSaleSum * 100) / grandTotal,0).ToString() + "%";
+            labelGroupSalePercentage.Text = (grandTotal == 0 ? 0 : Math.Round((groupSaleSum * 100) / grandTotal,0)).ToString() + "%";
         }
     }
 
