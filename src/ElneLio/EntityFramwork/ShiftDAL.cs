@@ -19,7 +19,7 @@ namespace ElneLio.EntityFramwork
     {
 
         /// <summary>
-        /// Any non-null p_IsOpen, including false, filters to open shifts only. Navigation
+        /// p_IsOpen true filters to open shifts and false to closed ones. Navigation
         /// properties are not included, so Register, OpenUser and CloseUser are not loaded by this
         /// query.
         /// </summary>
@@ -39,7 +39,7 @@ namespace ElneLio.EntityFramwork
                     }
                     if (p_IsOpen != null)
                     {
-                        l_Query = l_Query.Where(x => x.CloseTime == null);
+                        l_Query = p_IsOpen.Value ? l_Query.Where(x => x.CloseTime == null) : l_Query.Where(x => x.CloseTime != null);
                     }
 
 
