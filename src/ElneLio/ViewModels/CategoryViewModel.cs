@@ -249,7 +249,7 @@ namespace ElneLio.ViewModels
                     if (Category.CategoryImage == null)
                         Category.CategoryImage = new CategoryImage();
 
-                    System.Drawing.Image image = System.Drawing.Image.FromFile(dialog.FileName);
+                    using System.Drawing.Image image = System.Drawing.Image.FromFile(dialog.FileName);
                     Category.CategoryImage.LowImage = Globals.ImageToByteArray(image);
                     // CategoryImage is a plain property, so the form is told to read it again.
                     OnPropertyChanged(nameof(Category));

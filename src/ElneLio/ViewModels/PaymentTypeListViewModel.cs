@@ -266,7 +266,7 @@ namespace ElneLio.ViewModels
                     if (PaymentType.BarcodeImage == null)
                         PaymentType.BarcodeImage = new BarcodePaymentImage();
 
-                    System.Drawing.Image image = System.Drawing.Image.FromFile(dialog.FileName);
+                    using System.Drawing.Image image = System.Drawing.Image.FromFile(dialog.FileName);
                     PaymentType.BarcodeImage.LowImage = Globals.ImageToByteArray(image);
                     // BarcodeImage is a plain property, so the form is told to read it again.
                     OnPropertyChanged(nameof(PaymentType));

@@ -536,7 +536,7 @@ namespace ElneLio.ViewModels
 						return;
 					}
 
-					System.Drawing.Image image = System.Drawing.Image.FromFile(openFile.FileName);
+					using System.Drawing.Image image = System.Drawing.Image.FromFile(openFile.FileName);
 					Product.ProductImage.LowImage = Globals.ImageToByteArray(image);
 				}
 			}
@@ -573,7 +573,7 @@ namespace ElneLio.ViewModels
 						return;
 					}
 
-					System.Drawing.Image image = System.Drawing.Image.FromFile(openFile.FileName);
+					using System.Drawing.Image image = System.Drawing.Image.FromFile(openFile.FileName);
 					productOption.ProductImage.LowImage = Globals.ImageToByteArray(image);
 				}
 			}
@@ -608,7 +608,7 @@ namespace ElneLio.ViewModels
 						return;
 					}
 
-					System.Drawing.Image image = System.Drawing.Image.FromFile(openFile.FileName);
+					using System.Drawing.Image image = System.Drawing.Image.FromFile(openFile.FileName);
 					Product.ProductSelfCheckoutImage.LowImage = Globals.ImageToByteArray(image);
 				}
 			}

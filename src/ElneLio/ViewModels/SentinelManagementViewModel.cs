@@ -427,7 +427,8 @@ public class SentinelManagementViewModel : Common.MVVM.BindableViewModel
                 // The file is decoded as an image before it is stored. A file that is not a valid
                 // image throws and leaves the current logo unchanged.
                 // The store logo buttons pass "StoreLogo", the logo the receipts and reports print.
-                byte[] l_Logo = Common.Globals.ImageToByteArray(System.Drawing.Image.FromFile(openFileDialog.FileName));
+                using System.Drawing.Image l_Image = System.Drawing.Image.FromFile(openFileDialog.FileName);
+                byte[] l_Logo = Common.Globals.ImageToByteArray(l_Image);
                 if ("StoreLogo".Equals(p))
                     Setting.StoreLogo = l_Logo;
                 else
