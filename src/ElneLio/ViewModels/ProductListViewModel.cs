@@ -386,7 +386,7 @@ namespace ElneLio.ViewModels
             try
             {
                 var Number = 1;
-                var timeStamp = DateTime.Now.ToString("yyyyMMddmmss");
+                var timeStamp = DateTime.Now.ToString("yyyyMMddHHmmss");
                 foreach (var item in Products)
                 {
                     if (string.IsNullOrWhiteSpace(item.BarcodeNumber))
