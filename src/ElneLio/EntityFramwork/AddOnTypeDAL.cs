@@ -35,8 +35,7 @@ namespace ElneLio.EntityFramwork
         }
 
         /// <summary>
-        /// Returns null when the id is absent. On error it returns an empty AddOnType instead, so
-        /// callers must not treat non-null as found.
+        /// Returns null when the id is absent or on error.
         /// </summary>
         public static async Task<AddOnType> GetAddOnTypeById(int p_Id)
         {
@@ -50,7 +49,7 @@ namespace ElneLio.EntityFramwork
             catch (Exception e)
             {
                 GlobalModels.FoundExceptionUI(e, true);
-                return new AddOnType();
+                return null;
             }
         }
 

@@ -48,8 +48,7 @@ namespace ElneLio.EntityFramwork
             catch (Exception ex)
             {
                 GlobalModels.FoundExceptionUI(ex, true);
-                // On error an empty CashPickupType is returned, not null.
-                return new CashPickupType();
+                return null;
             }
         }
 

@@ -35,13 +35,13 @@ namespace ElneLio.EntityFramwork
             try
             {
                 using DataContext dataContext = new DataContext();
-                // Null means no match. An empty Currency means the query failed.
+                // Null means no match or a failed query.
                 return (await dataContext.Currencys.Where(x => x.Id == p_Id).ToListAsync()).FirstOrDefault(); ;
             }
             catch (System.Exception e)
             {
                 GlobalModels.FoundExceptionUI(e);
-                return new Currency();
+                return null;
             }
         }
         #endregion

@@ -35,7 +35,7 @@ namespace ElneLio.EntityFramwork
         }
         /// <summary>
         /// Unlike the list query, this lookup does not filter on IsDeleted, so a soft-deleted
-        /// discount is still returned by id. On error it returns a blank object, not null.
+        /// discount is still returned by id. On error it returns null.
         /// </summary>
         public static async Task<DefaultDiscount> GetDefaultDiscountById(int p_Id)
         {
@@ -47,7 +47,7 @@ namespace ElneLio.EntityFramwork
             catch (Exception ex)
             {
                 GlobalModels.FoundExceptionUI(ex);
-                return new DefaultDiscount();
+                return null;
             }
         }
         /// <summary>

@@ -32,7 +32,7 @@ namespace ElneLio.EntityFramwork
             }
         }
         /// <summary>
-        /// Deleted drivers are still returned by id. On error this gives a blank Driver, not null.
+        /// Deleted drivers are still returned by id. On error this gives null.
         /// </summary>
         public static async Task<Driver> GetDriverById(int p_Id)
         {
@@ -44,7 +44,7 @@ namespace ElneLio.EntityFramwork
             catch (Exception ex)
             {
                 GlobalModels.FoundExceptionUI(ex);
-                return new Driver();
+                return null;
             }
         }
         /// <summary>

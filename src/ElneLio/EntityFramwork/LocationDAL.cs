@@ -31,8 +31,8 @@ namespace ElneLio.EntityFramwork
             }
         }
         /// <summary>
-        /// No IsDeleted filter, so deleted locations are still found by id. On error a blank
-        /// Location is returned.
+        /// No IsDeleted filter, so deleted locations are still found by id. On error null is
+        /// returned.
         /// </summary>
         public static async Task<Location> GetLocationById(int p_Id)
         {
@@ -44,7 +44,7 @@ namespace ElneLio.EntityFramwork
             catch (Exception ex)
             {
                 GlobalModels.FoundExceptionUI(ex);
-                return new Location();
+                return null;
             }
         }
         /// <summary>

@@ -56,15 +56,13 @@ namespace ElneLio.EntityFramwork
                     query = query.Include(x => x.Product);
                     query = query.Include(x => x.RecipeDetails).ThenInclude(y => y.Product);
 
-                    // On failure an empty Recipe is returned, unlike the sibling methods, which
-                    // return null.
                     return (await query.ToListAsync()).FirstOrDefault();
                 }
             }
             catch (Exception ex)
             {
                 GlobalModels.FoundExceptionUI(ex, true);
-                return new Recipe();
+                return null;
             }
         }
 

@@ -41,9 +41,8 @@ namespace ElneLio.EntityFramwork
             catch (Exception ex)
             {
                 GlobalModels.FoundExceptionUI(ex, true);
-                // On error this returns an empty instance rather than null, so callers cannot tell
-                // an error from a found row by a null check. A missing id still yields null.
-                return new SpecialInstruction();
+                // On error this returns null, as for a missing id.
+                return null;
             }
         }
         public static async Task<SpecialInstruction> Insert(SpecialInstruction p_SpecialInstruction)
