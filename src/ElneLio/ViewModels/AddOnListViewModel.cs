@@ -659,12 +659,13 @@ namespace ElneLio.ViewModels
                 {
                     return;
                 }
-                // SelectedAddOn is read again after the await; the message sent next carries that
+                // SelectedAddOn is captured before the await; the message sent next carries that
                 // value, and the Deleted handler drops it from AddOns.
-                await AddOnDAL.Delete(SelectedAddOn);
+                var deletedAddOn = SelectedAddOn;
+                await AddOnDAL.Delete(deletedAddOn);
                 // This handler also receives the message, since the constructor registers for
                 // EntityMessage<AddOn>.
-                Messenger.Default.Send(new EntityMessage<AddOn>(SelectedAddOn, EntityMessageType.Deleted));
+                Messenger.Default.Send(new EntityMessage<AddOn>(deletedAddOn, EntityMessageType.Deleted));
             }
             catch (Exception ex)
             {

@@ -181,10 +181,11 @@ namespace ElneLio.ViewModels
                 if (MessageBox.Show("Are you sure you want to delete this Add-On Type?", "Delete Add-On Type", MessageBoxButton.YesNo, MessageBoxImage.Warning) != MessageBoxResult.Yes)
                     return;
 
-                if (await AddOnTypeDAL.Delete(SelectedAddOnType) == null)
+                var deletedAddOnType = SelectedAddOnType;
+                if (await AddOnTypeDAL.Delete(deletedAddOnType) == null)
                     return;
 
-                Messenger.Default.Send(new EntityMessage<AddOnType>(SelectedAddOnType, EntityMessageType.Deleted));
+                Messenger.Default.Send(new EntityMessage<AddOnType>(deletedAddOnType, EntityMessageType.Deleted));
             }
             catch (Exception ex)
             {

@@ -140,10 +140,11 @@ namespace ElneLio.ViewModels
                 if (MessageBox.Show("Are you sure you want to delete this CashPickup?","Delete CashPickup", MessageBoxButton.YesNo, MessageBoxImage.Question)!=MessageBoxResult.Yes)
                     return;
 
-                await CashPickupDAL.Delete(SelectedCashPickup);
+                var deletedCashPickup = SelectedCashPickup;
+                await CashPickupDAL.Delete(deletedCashPickup);
                 // Broadcasting the delete lets every registered list, including this one, remove
                 // the row through OnMessage.
-                Messenger.Default.Send(new EntityMessage<CashPickup>(SelectedCashPickup, EntityMessageType.Deleted));
+                Messenger.Default.Send(new EntityMessage<CashPickup>(deletedCashPickup, EntityMessageType.Deleted));
             }
             catch (Exception ex)
             {

@@ -112,10 +112,11 @@ namespace ElneLio.ViewModels
                 if (System.Windows.MessageBox.Show("Are you sure you want to delete this CashPickupType?","Delete CashPickupType", System.Windows.MessageBoxButton.YesNo, System.Windows.MessageBoxImage.Question)!= System.Windows.MessageBoxResult.Yes)
                     return;
 
-                await CashPickupTypeDAL.Delete(SelectedCashPickupType);
+                var deletedCashPickupType = SelectedCashPickupType;
+                await CashPickupTypeDAL.Delete(deletedCashPickupType);
                 // Only list views registered for CashPickupType messages get this message. Open
                 // CashPickup editors keep their own list of types.
-                Messenger.Default.Send(new EntityMessage<CashPickupType>(SelectedCashPickupType, EntityMessageType.Deleted));
+                Messenger.Default.Send(new EntityMessage<CashPickupType>(deletedCashPickupType, EntityMessageType.Deleted));
             }
             catch (Exception ex)
             {

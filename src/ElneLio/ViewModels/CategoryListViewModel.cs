@@ -263,12 +263,13 @@ namespace ElneLio.ViewModels
                 {
                     return;
                 }
-                await CategoryDAL.Delete(SelectedCategory);
+                var deletedCategory = SelectedCategory;
+                await CategoryDAL.Delete(deletedCategory);
 
                 // The list is updated only through this message, the same way as for deletions
                 // made on other screens. This also updates this view model's own list, because it
                 // registered for the message.
-                Messenger.Default.Send(new EntityMessage<Category>(SelectedCategory, EntityMessageType.Deleted));
+                Messenger.Default.Send(new EntityMessage<Category>(deletedCategory, EntityMessageType.Deleted));
 
             }
             catch (Exception ex)

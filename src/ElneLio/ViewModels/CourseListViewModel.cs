@@ -265,11 +265,12 @@ namespace ElneLio.ViewModels
                 if (MessageBox.Show("Are you sure you want to delete this Course?", "Delete Course", MessageBoxButton.YesNo, MessageBoxImage.Warning) != MessageBoxResult.Yes)
                     return;
 
-                await CourseDAL.Delete(SelectedCourse);
+                var deletedCourse = SelectedCourse;
+                await CourseDAL.Delete(deletedCourse);
  
                 // Sent only after Delete completes without throwing, so the row stays if the
                 // delete fails; this list removes it through its own OnMessage.
-                Messenger.Default.Send(new EntityMessage<Course>(SelectedCourse, EntityMessageType.Deleted));
+                Messenger.Default.Send(new EntityMessage<Course>(deletedCourse, EntityMessageType.Deleted));
             }
             catch (Exception ex)
             {

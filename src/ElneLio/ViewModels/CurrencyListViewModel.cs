@@ -262,11 +262,12 @@ namespace ElneLio.ViewModels
                 if (MessageBox.Show("Are you sure you want to delete this Currency?", "Delete Currency", MessageBoxButton.YesNo, MessageBoxImage.Warning) != MessageBoxResult.Yes)
                     return;
 
-                await CurrencyDAL.Delete(SelectedCurrency);
+                var deletedCurrency = SelectedCurrency;
+                await CurrencyDAL.Delete(deletedCurrency);
 
                 // Sent only after Delete completes without throwing, so the row stays if the
                 // delete fails; this list removes it through its own OnMessage.
-                Messenger.Default.Send(new EntityMessage<Currency>(SelectedCurrency, EntityMessageType.Deleted));
+                Messenger.Default.Send(new EntityMessage<Currency>(deletedCurrency, EntityMessageType.Deleted));
             }
             catch (Exception ex)
             {

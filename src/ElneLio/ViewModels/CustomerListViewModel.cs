@@ -511,10 +511,11 @@ namespace ElneLio.ViewModels
                     return;
                 }
 
-                await CustomerDAL.Delete(SelectedCustomer);
+                var deletedCustomer = SelectedCustomer;
+                await CustomerDAL.Delete(deletedCustomer);
                 // The delete message is sent through the messenger, and OnMessage then removes the
                 // row from this same view model's list.
-                Messenger.Default.Send(new EntityMessage<Customer>(SelectedCustomer, EntityMessageType.Deleted));
+                Messenger.Default.Send(new EntityMessage<Customer>(deletedCustomer, EntityMessageType.Deleted));
             }
             catch (Exception ex)
             {

@@ -250,11 +250,12 @@ namespace ElneLio.ViewModels
                 // untouched.
                 if (System.Windows.MessageBox.Show("Are you sure you want to delete this DefaultDiscount?", "Delete DefaultDiscount", System.Windows.MessageBoxButton.YesNo, System.Windows.MessageBoxImage.Question) != System.Windows.MessageBoxResult.Yes)
                     return;
-                await DefaultDiscountDAL.Delete(SelectedDefaultDiscount);
+                var deletedDefaultDiscount = SelectedDefaultDiscount;
+                await DefaultDiscountDAL.Delete(deletedDefaultDiscount);
                 // The list removes its own row through the same message path that other listeners
                 // use, rather than editing DefaultDiscounts directly. The message is sent only
                 // after the await finishes without throwing.
-                GalaSoft.MvvmLight.Messaging.Messenger.Default.Send(new ElneLio.UIClasses.EntityMessage<DefaultDiscount>(SelectedDefaultDiscount, ElneLio.UIClasses.EntityMessageType.Deleted));
+                GalaSoft.MvvmLight.Messaging.Messenger.Default.Send(new ElneLio.UIClasses.EntityMessage<DefaultDiscount>(deletedDefaultDiscount, ElneLio.UIClasses.EntityMessageType.Deleted));
             }
             catch (Exception ex)
             {

@@ -266,12 +266,13 @@ namespace ElneLio.ViewModels
                     return;
                 }
 
-                await NotificationDAL.Delete(SelectedNotification);
+                var deletedNotification = SelectedNotification;
+                await NotificationDAL.Delete(deletedNotification);
 
                 // The list removes the entry through its own message handler, like any other
                 // receiver of the Deleted message.
                 GalaSoft.MvvmLight.Messaging.Messenger.Default.Send
-                    (new EntityMessage<Notification>(SelectedNotification, EntityMessageType.Deleted));
+                    (new EntityMessage<Notification>(deletedNotification, EntityMessageType.Deleted));
                 
             }
             catch (Exception ex)

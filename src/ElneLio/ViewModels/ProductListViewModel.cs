@@ -436,8 +436,9 @@ namespace ElneLio.ViewModels
                 {
                     return;
                 }
-                await ProductDAL.Delete(SelectedProduct);
-                Messenger.Default.Send(new EntityMessage<Product>(SelectedProduct, EntityMessageType.Deleted));
+                var deletedProduct = SelectedProduct;
+                await ProductDAL.Delete(deletedProduct);
+                Messenger.Default.Send(new EntityMessage<Product>(deletedProduct, EntityMessageType.Deleted));
             }
             catch (Exception ex)
             {

@@ -195,10 +195,11 @@ namespace ElneLio.ViewModels
                     return;
                 }
 
-                if (await PurchaseDAL.Delete(SelectedPurchase) == null)
+                var deletedPurchase = SelectedPurchase;
+                if (await PurchaseDAL.Delete(deletedPurchase) == null)
                     return;
 
-                Messenger.Default.Send(new EntityMessage<Purchase>(SelectedPurchase, EntityMessageType.Deleted));
+                Messenger.Default.Send(new EntityMessage<Purchase>(deletedPurchase, EntityMessageType.Deleted));
             }
             catch (Exception ex)
             {

@@ -413,8 +413,9 @@ namespace ElneLio.ViewModels
 
                 // The Deleted message is sent only after the delete returns without throwing. This
                 // screen removes the row when it receives its own message, not here.
-                await RecipeDAL.Delete(SelectedRecipe);
-                Messenger.Default.Send<EntityMessage<Recipe>>(new EntityMessage<Recipe>(SelectedRecipe, EntityMessageType.Deleted));
+                var deletedRecipe = SelectedRecipe;
+                await RecipeDAL.Delete(deletedRecipe);
+                Messenger.Default.Send<EntityMessage<Recipe>>(new EntityMessage<Recipe>(deletedRecipe, EntityMessageType.Deleted));
             }
             catch (Exception ex)
             { GlobalModels.FoundExceptionUI(ex); }

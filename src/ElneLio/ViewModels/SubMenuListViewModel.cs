@@ -616,11 +616,12 @@ namespace ElneLio.ViewModels {
                 }
 
 
-                await SubMenuDAL.Delete(SelectedSubMenu);
+                var deletedSubMenu = SelectedSubMenu;
+                await SubMenuDAL.Delete(deletedSubMenu);
 
                 // The Deleted message lets this view model and any other registered listener drop
                 // the row from their lists.
-                Messenger.Default.Send(new EntityMessage<SubMenu>(SelectedSubMenu, EntityMessageType.Deleted));
+                Messenger.Default.Send(new EntityMessage<SubMenu>(deletedSubMenu, EntityMessageType.Deleted));
             }
             catch (Exception ex)
             {

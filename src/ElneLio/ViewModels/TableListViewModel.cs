@@ -346,11 +346,12 @@ namespace ElneLio.ViewModels
 					return;
 				}
 
-				await ElneLio.EntityFramwork.TableDAL.Delete(SelectedTable);
+				var deletedTable = SelectedTable;
+				await ElneLio.EntityFramwork.TableDAL.Delete(deletedTable);
 
 				// The list removes the row only through this message, which is sent after Delete
 				// returns without throwing.
-				Messenger.Default.Send(new EntityMessage<Data.Entities.Table>(SelectedTable,EntityMessageType.Deleted));
+				Messenger.Default.Send(new EntityMessage<Data.Entities.Table>(deletedTable,EntityMessageType.Deleted));
             }
 			catch (Exception ex)
 			{

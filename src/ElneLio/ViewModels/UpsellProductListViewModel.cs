@@ -210,11 +210,12 @@ namespace ElneLio.ViewModels
 					return;
 				}
 
-				await ElneLio.EntityFramwork.UpsellProductDAL.Delete(SelectedUpsellProduct);
+				var deletedUpsellProduct = SelectedUpsellProduct;
+				await ElneLio.EntityFramwork.UpsellProductDAL.Delete(deletedUpsellProduct);
 
 				// The deleted message is sent only after Delete returns without throwing, and the
 				// handler matches rows by Equals.
-				Messenger.Default.Send(new EntityMessage<Data.Entities.UpsellProduct>(SelectedUpsellProduct,EntityMessageType.Deleted));
+				Messenger.Default.Send(new EntityMessage<Data.Entities.UpsellProduct>(deletedUpsellProduct,EntityMessageType.Deleted));
             }
 			catch (Exception ex)
 			{

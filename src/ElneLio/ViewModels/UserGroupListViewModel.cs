@@ -218,8 +218,9 @@ namespace ElneLio.ViewModels
                 {
                     return;
                 }
-                await UserGroupDAL.Delete(SelectedUserGroup);
-                Messenger.Default.Send(new EntityMessage<UserGroup>(SelectedUserGroup, EntityMessageType.Deleted));
+                var deletedUserGroup = SelectedUserGroup;
+                await UserGroupDAL.Delete(deletedUserGroup);
+                Messenger.Default.Send(new EntityMessage<UserGroup>(deletedUserGroup, EntityMessageType.Deleted));
             }
             catch (Exception ex)
             {

@@ -210,8 +210,9 @@ namespace ElneLio.ViewModels
                 {
                     return;
                 }
-                await UserDAL.Delete(SelectedUser);
-                Messenger.Default.Send(new EntityMessage<User>(SelectedUser, EntityMessageType.Deleted));
+                var deletedUser = SelectedUser;
+                await UserDAL.Delete(deletedUser);
+                Messenger.Default.Send(new EntityMessage<User>(deletedUser, EntityMessageType.Deleted));
             }
             catch (Exception ex)
             {
