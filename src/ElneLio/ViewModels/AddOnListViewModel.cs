@@ -680,9 +680,9 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-                    // Added entities are appended whatever category they belong to; AddOns must
-                    // already be loaded or this throws.
-                    AddOns.Add(message.Entity);
+                    // Added entities are appended whatever category they belong to; before AddOns is
+                    // loaded the message is skipped.
+                    AddOns?.Add(message.Entity);
                     break;
 
                 case EntityMessageType.Changed:

@@ -204,7 +204,7 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-                    AddOnTypes.Add(message.Entity);
+                    AddOnTypes?.Add(message.Entity);
                     break;
                 case EntityMessageType.Changed:
                     var editedAddOnType = AddOnTypes.FirstOrDefault(x => x.Id == message.Entity.Id);

@@ -160,7 +160,7 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-                    CashPickups.Add(message.Entity);
+                    CashPickups?.Add(message.Entity);
                     break;
                 case EntityMessageType.Changed:
                     // Changed keeps the row's position: the old item is removed and the new one is

@@ -292,7 +292,7 @@ namespace ElneLio.ViewModels
             {
                 case EntityMessageType.Added:
 
-                    Courses.Add(message.Entity);
+                    Courses?.Add(message.Entity);
                    
                     break;
                 case EntityMessageType.Changed:

@@ -289,7 +289,7 @@ namespace ElneLio.ViewModels
             {
                 case EntityMessageType.Added:
 
-                    Currencys.Add(message.Entity);
+                    Currencys?.Add(message.Entity);
 
                     break;
                 case EntityMessageType.Changed:

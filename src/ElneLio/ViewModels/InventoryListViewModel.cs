@@ -717,7 +717,7 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-                    Purchases.Add(message.Entity);
+                    Purchases?.Add(message.Entity);
                     foreach (var purchaseDetail in message.Entity.PurchaseDetails)
                     {
 

@@ -256,7 +256,7 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-                    Locations.Add(message.Entity);
+                    Locations?.Add(message.Entity);
                     break;
                 case EntityMessageType.Changed:
                     // Matches by Location.Equals and replaces the entry at the same index, so the

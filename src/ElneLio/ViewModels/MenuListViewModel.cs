@@ -274,7 +274,7 @@ namespace ElneLio.ViewModels
             {
                 case EntityMessageType.Added:
                     // Added entries go to the end, not into any sorted position.
-                    Menus.Add(message.Entity);
+                    Menus?.Add(message.Entity);
                     break;
 
                 case EntityMessageType.Changed:

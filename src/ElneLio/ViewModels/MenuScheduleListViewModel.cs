@@ -270,7 +270,7 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-                    MenuSchedules.Add(message.Entity);
+                    MenuSchedules?.Add(message.Entity);
                     break;
 
                 case EntityMessageType.Changed:

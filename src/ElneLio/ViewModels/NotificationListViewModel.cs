@@ -290,7 +290,7 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-                    Notifications.Add(message.Entity);
+                    Notifications?.Add(message.Entity);
                     break;
                 case EntityMessageType.Changed:
                     // The saved entity is a different instance from the listed one, so the row is

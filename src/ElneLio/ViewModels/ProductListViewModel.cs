@@ -452,7 +452,7 @@ namespace ElneLio.ViewModels
             {
                 case EntityMessageType.Added:
                     {
-                        Products.Add(message.Entity);
+                        Products?.Add(message.Entity);
                         break;
                     }
 

@@ -219,7 +219,7 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-                    Purchases.Add(message.Entity);
+                    Purchases?.Add(message.Entity);
                     break;
 
                 case EntityMessageType.Changed:

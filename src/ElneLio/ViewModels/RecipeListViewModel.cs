@@ -437,7 +437,7 @@ namespace ElneLio.ViewModels
                 // An added recipe is appended whatever category is selected, which matches the
                 // unfiltered load above.
                 case EntityMessageType.Added:
-                    Recipes.Add(message.Entity);
+                    Recipes?.Add(message.Entity);
                     break;
 
                 case EntityMessageType.Changed:

@@ -232,7 +232,7 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-					UpsellProducts.Add(message.Entity);
+					UpsellProducts?.Add(message.Entity);
                     break;
                 case EntityMessageType.Changed:
 

@@ -228,7 +228,7 @@ namespace ElneLio.ViewModels
             switch (message.MessageType)
             {
                 case EntityMessageType.Added:
-                    Users.Add(message.Entity);
+                    Users?.Add(message.Entity);
                     break;
                 case EntityMessageType.Changed:
                     var editedUser = Users.FirstOrDefault(x => x.Equals(message.Entity));
