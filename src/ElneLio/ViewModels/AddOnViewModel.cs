@@ -282,8 +282,8 @@ namespace ElneLio.ViewModels
                         return;
                     }
 
-                    using (System.Drawing.Image img1 = System.Drawing.Image.FromFile(dialog.FileName))
-                        AddOn.AddOnImage.LowImage = Globals.ImageToByteArray(img1);
+                    using (System.Drawing.Image image = System.Drawing.Image.FromFile(dialog.FileName))
+                        AddOn.AddOnImage.LowImage = Globals.ImageToByteArray(image);
 
                 }
             }

@@ -90,7 +90,7 @@ namespace ElneLio.ViewModels
                         // Window starts at the last Z report, or 24 hours back when none exists;
                         // the end is read separately per query, so the two lists can differ
                         // slightly.
-                        var tempOrders = OrderDAL.GetOrdersMinimal(lastZReport == null ? DateTime.Now.AddDays(-1) : lastZReport.CreationDate, DateTime.Now, OrderPrepareStatus.Preparing).Result;
+                        var preparingOrders = OrderDAL.GetOrdersMinimal(lastZReport == null ? DateTime.Now.AddDays(-1) : lastZReport.CreationDate, DateTime.Now, OrderPrepareStatus.Preparing).Result;
                         // Collections bound to the view are replaced on the dispatcher thread;
                         // Invoke waits, so the preparing list is shown before the ready query
                         // starts.
@@ -98,13 +98,13 @@ namespace ElneLio.ViewModels
                         {
                             // A new collection is assigned rather than edited, so the setter
                             // raises the change notification.
-                            PreparingOrders = tempOrders.ToObservableCollection();
+                            PreparingOrders = preparingOrders.ToObservableCollection();
                         }));
 
-                        var tempOrders2 = OrderDAL.GetOrdersMinimal(lastZReport == null ? DateTime.Now.AddDays(-1) : lastZReport.CreationDate, DateTime.Now, OrderPrepareStatus.Ready).Result;
+                        var readyOrders = OrderDAL.GetOrdersMinimal(lastZReport == null ? DateTime.Now.AddDays(-1) : lastZReport.CreationDate, DateTime.Now, OrderPrepareStatus.Ready).Result;
                         Application.Current.Dispatcher.Invoke(DispatcherPriority.Render, new Action(() =>
                         {
-                            ReadyOrders = tempOrders2.ToObservableCollection();
+                            ReadyOrders = readyOrders.ToObservableCollection();
                         }));
                     }
                     catch (Exception ex)
