@@ -88,9 +88,10 @@ namespace ElneLio.EntityFramwork
             try
             {
                 // Product navigations are cleared before Add so EF inserts only the recipe and its
-                // details, not the products again; the caller's Product is restored after saving.
+                // details, not the products again; the caller's products are restored after saving.
                 // Product and every detail's Product must be non-null.
                 var productTemp = p_Recipe.Product;
+                var detailProductsTemp = p_Recipe.RecipeDetails.Select(x => x.Product).ToList();
 
                 p_Recipe.ProductId = p_Recipe.Product.Id;
                 p_Recipe.Product = null;
@@ -110,6 +111,10 @@ namespace ElneLio.EntityFramwork
 
 
                     p_Recipe.Product = productTemp;
+                    for (int i = 0; i < detailProductsTemp.Count; i++)
+                    {
+                        p_Recipe.RecipeDetails[i].Product = detailProductsTemp[i];
+                    }
 
                     return p_Recipe;
                 }
@@ -126,8 +131,10 @@ namespace ElneLio.EntityFramwork
             try
             {
                 // The header's Product is detached the same way as in Insert; new details' products
-                // are cleared below before they are attached through result.
+                // are cleared below before they are attached through result, and all are restored
+                // after saving.
                 var productTemp = p_Recipe.Product;
+                var detailProductsTemp = p_Recipe.RecipeDetails.Select(x => x.Product).ToList();
 
                 p_Recipe.ProductId = p_Recipe.Product.Id;
                 p_Recipe.Product = null;
@@ -174,6 +181,10 @@ namespace ElneLio.EntityFramwork
                     await context.SaveChangesAsync();
 
                     p_Recipe.Product = productTemp;
+                    for (int i = 0; i < detailProductsTemp.Count; i++)
+                    {
+                        p_Recipe.RecipeDetails[i].Product = detailProductsTemp[i];
+                    }
 
                     return p_Recipe;
                 }
