@@ -14,15 +14,16 @@ namespace ElneLio.EntityFramwork
     /// </summary>
     public class RecipeDAL
     {
-        public static async Task<List<Recipe>> GetRecipes()
+        public static async Task<List<Recipe>> GetRecipes(int p_CategoryId)
         {
             try
             {
                 using (var context = new EntityFramework.DataContext())
                 {
-                    // Soft-deleted recipes are filtered out; Product is included so callers can
-                    // show the product without a second query.
-                    return await context.Recipes.Where(x => x.IsDeleted == false).Include(x => x.Product).ToListAsync();
+                    // Soft-deleted recipes are filtered out, and only recipes whose product is in
+                    // the category come back; Product is included so callers can show the product
+                    // without a second query.
+                    return await context.Recipes.Where(x => x.IsDeleted == false && x.Product.CategoryId == p_CategoryId).Include(x => x.Product).ToListAsync();
                 }
             }
             catch (Exception ex)

@@ -154,16 +154,15 @@ namespace ElneLio.ViewModels
         }
 
         /// <summary>
-        /// The category id is passed in but not used in the query shown, so every recipe is loaded
-        /// whichever category is selected. Two quick category changes start two loads, and
-        /// whichever finishes last sets Recipes.
+        /// Loads the recipes whose product is in the category. Two quick category changes start two
+        /// loads, and whichever finishes last sets Recipes.
         /// </summary>
         private async void LoadRecipes(int p_CategoryId)
         {
             try
             {
 
-                var lRecipe = await RecipeDAL.GetRecipes();
+                var lRecipe = await RecipeDAL.GetRecipes(p_CategoryId);
                 this.Recipes = new ObservableCollection<Recipe>(lRecipe);
                 // An empty result leaves SelectedRecipe as it was, so IsRowSelected can still be
                 // true for a recipe that is no longer in the list.
@@ -434,8 +433,8 @@ namespace ElneLio.ViewModels
             }
             switch (message.MessageType)
             {
-                // An added recipe is appended whatever category is selected, which matches the
-                // unfiltered load above.
+                // An added recipe is appended whatever category is selected, as in the other list
+                // screens; the next load for a category shows only that category's recipes.
                 case EntityMessageType.Added:
                     Recipes?.Add(message.Entity);
                     break;
